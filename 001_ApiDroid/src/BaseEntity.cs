@@ -1,0 +1,8 @@
+using EntityDroid;
+
+namespace ApiDroid
+{
+    public abstract class BaseEntity : ModelBaseDroid
+    {
+    }
+}

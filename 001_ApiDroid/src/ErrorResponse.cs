@@ -1,0 +1,10 @@
+using Newtonsoft.Json;
+
+namespace ApiDroid
+{
+    public class ErrorResponse
+    {
+        [JsonProperty(PropertyName = "Error Message")]
+        public string ErrorMessage { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using EntityDroid;
+
+namespace ApiDroid.Requests
+{
+    public class ContaBancariaRequest : BaseEntity
+    {
+    }
+}

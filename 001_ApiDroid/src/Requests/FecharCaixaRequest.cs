@@ -1,0 +1,24 @@
+using EntityDroid;
+using System;
+
+namespace ApiDroid.Requests
+{
+    public class FecharCaixaRequest : BaseEntity
+    {
+        public Guid Caixa__Ide { get; set; }
+        public decimal Dinheiro { get; set; }
+        public decimal Cheque { get; set; }
+        public decimal CartaoCredito { get; set; }
+        public decimal CartaoDebito { get; set; }
+        public decimal Boleto { get; set; }
+        public decimal Carteira { get; set; }
+        public decimal Carne { get; set; }
+        public decimal Pix { get; set; }
+        public decimal CartaoVoucher { get; set; }
+        public decimal ContaBancaria { get; set; }
+        public decimal Outros { get; set; }
+        public string Senha { get; set; }
+        public Boolean Impressao { get; set; }
+        public Guid User__Ide { get; set; }
+    }
+}

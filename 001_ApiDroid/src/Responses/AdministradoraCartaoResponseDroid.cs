@@ -1,0 +1,10 @@
+using EntityDroid;
+using System.Collections.Generic;
+
+namespace ApiDroid.Responses
+{
+    public class AdministradoraCartaoResponseDroid : BaseResponseDroid
+    {
+        public List<AdministradoraCartaoDroid> AdministradoraCartao { get; set; }
+    }
+}

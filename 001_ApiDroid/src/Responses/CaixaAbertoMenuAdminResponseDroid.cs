@@ -1,0 +1,10 @@
+using System;
+
+namespace ApiDroid.Responses
+{
+    [Serializable]
+    public class CaixaAbertoMenuAdminResponseDroid : BaseResponseDroid
+    {
+        public bool CaixaAberto { get; set; }
+    }
+}

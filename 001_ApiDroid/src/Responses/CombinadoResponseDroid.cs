@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using EntityDroid;
+
+namespace ApiDroid.Responses
+{
+    public class CombinadoResponseDroid : BaseResponseDroid
+    {
+        public List<ClassificacaoMercadologicaWrapperDroid> Combinados { get; set; }
+        public CombinadoResponseDroid()
+        {
+            Combinados = new List<ClassificacaoMercadologicaWrapperDroid>();
+        }
+    }
+}

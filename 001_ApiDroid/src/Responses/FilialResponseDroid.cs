@@ -1,0 +1,9 @@
+using EntityDroid;
+
+namespace ApiDroid.Responses
+{
+    public class FilialResponseDroid : BaseResponseDroid
+    {
+        public FilialDroid Filial { get; set; }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Specialized;
+
+namespace ApiDroid.Util
+{
+    /// <summary>
+    /// Classe de extensão para tratar ação de conversão de Uri e outros quaisquer.
+    /// </summary>
+    public static class UriExtension
+    {
+        /// <summary>
+        /// Converte Uri em uma coleção de sua QueryString.
+        /// </summary>
+        /// <param name="uri">Uri atual.</param>
+        /// <returns>Retorna uma coleção da QueryString.</returns>
+        public static NameValueCollection toNameValueCollection(this Uri uri)
+        {
+            var collection = new NameValueCollection();
+            
+            foreach (string parameter in Uri.UnescapeDataString(uri.Query).Split('&'))
+            {
+                var parts = parameter.Split('=');
+
+                if (parts.Length == 2)
+                {
+                    string name = parts[0].Trim(new Char[] { '?', ' ' });
+                    string value = parts[1].Trim();
+
+                    collection.Add(name, value);
+                }
+            }
+
+            return collection;
+        }
+    }
+}
