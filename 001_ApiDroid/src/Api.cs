@@ -1,6 +1,5 @@
 using ApiDroid.Util;
 using EntityDroid;
-using EntityDroid.Enum;
 using Newtonsoft.Json;
 using System;
 using System.Linq;

@@ -14,7 +14,10 @@ namespace EntityDroid
             GRUPO,
             FAMILIA,
             PRODUTO,
-            FAVORITO
+            FAVORITO,
+            PRODUTO_VENDA,
+            PRODUTO_INTERVALO,
+            TECLA_BALCAO
         }
 
         public TIPO Tipo { get; set; }

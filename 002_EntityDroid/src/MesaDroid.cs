@@ -17,7 +17,9 @@ namespace EntityDroid
             [Description("Comanda")]
             COMANDA = 2,
             [Description("Pedido")]
-            PEDIDO = 3
+            PEDIDO = 3,
+            [Description("Comanda")]
+            MESA_COMANDA = COMANDA
         }
 
         public Guid Ide { get; set; }

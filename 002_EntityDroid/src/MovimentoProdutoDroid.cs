@@ -61,6 +61,8 @@ namespace EntityDroid
             KIT_CANCELADO = 'X',
             [Description("W")]
             KIT_MOVIDO = 'W',
+            [Description("C")]
+            GOURMET_ITEM_CANCELADO = CANCELADO,
         }
 
         public Guid Ide { get; set; }

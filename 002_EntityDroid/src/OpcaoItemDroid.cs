@@ -12,7 +12,10 @@ namespace EntityDroid
         {
             [Description("- Cancelar")] Cancelar = 1,
             [Description("- Lançar Combinado")] EditarCombinado = 2,
-            [Description("- Complemento")] ComplementoItem = 3
+            [Description("- Complemento")] ComplementoItem = 3,
+            [Description("- Adicionar observação")] ADICIONAR_OBS = 4,
+            [Description("- Senha do voucher")] SENHA_VOUCHER = 5,
+            [Description("- Combinado")] COMBINADO = 6
         }
 
         public OpcaoItemDroid()

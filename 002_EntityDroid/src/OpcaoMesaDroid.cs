@@ -28,7 +28,20 @@ namespace EntityDroid
             [Description("- Imprimir conferência")] ImprimirConferencia = 10,
             [Description("- Confirmar chamada")] ConfirmaChamadaGarcom = 11,
             [Description("- Juntar mesa")] JuntarMesa = 12,
-            [Description("- Desefetivar")] DesefetivaMovimento = 13
+            [Description("- Desefetivar")] DesefetivaMovimento = 13,
+            [Description("- Atender chamada do garçom")] ACIONAR_GARCOM = 14,
+            [Description("- Conferência")] CONFERENCIA = 15,
+            [Description("- Colocar em conferência")] MODO_CONFERENCIA = 16,
+            [Description("- Cancelar conferência")] CANCELAR_CONFERENCIA = 17,
+            [Description("- Imprimir conferência")] IMPRIME_CONFERENCIA = 18,
+            [Description("- Associar comanda à mesa")] ASSOCIAR_COMANDA = 19,
+            [Description("- Desassociar comanda")] DESASSOCIAR_COMANDA = 20,
+            [Description("- Nova comanda")] NOVA_COMANDA = 21,
+            [Description("- Imprimir último fechamento")] PRINT_ULTIMO_FECHAMENTO = 22,
+            [Description("- Abrir gaveta")] ABRE_GAVETA = 23,
+            [Description("- Desconectar da mesa")] DESCONECTAR_MESA = 24,
+            [Description("- Operações TEF")] PROMPT_OPERACOES_TEF = 25,
+            [Description("- Alterar provedor TEF")] TEF_ALTERAR_PROVEDOR = 26
         }
 
         public OpcaoMesaDroid()

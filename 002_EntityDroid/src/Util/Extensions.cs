@@ -138,11 +138,10 @@ namespace EntityDroid.Util
             => value.ToString("dd/MM/yyyy");
 
         /// <summary>
-        /// Formats with the current culture and then turns dots into commas, so under en-US 1234.5
-        /// gives "R$ 1,234,50".
+        /// Formats in pt-BR on any device, so 1234.5 gives "R$ 1.234,50".
         /// </summary>
         public static string toCurrencyString(this decimal valor)
-            => "R$ " + valor.ToString("n2").replacePontoPorVirgula();
+            => "R$ " + valor.truncaCasaDecimal();
 
         /// <summary>
         /// Parses with pt-BR day/month order, so "02/03/2024" is 2 March. Null or invalid input
@@ -252,10 +251,9 @@ namespace EntityDroid.Util
         }
 
         /// <summary>
-        /// Zero gives empty. Otherwise the value is rounded to qtdeDecimal places but always
-        /// formatted with 2.
+        /// Zero gives empty. Otherwise the value is rounded and formatted to qtdeDecimal places.
         /// </summary>
         public static string toStringOrZeroToEmpty(this decimal value, int qtdeDecimal = 2)
-            => value.isNotZero() ? getRound(value, qtdeDecimal).truncaCasaDecimal() : string.Empty;
+            => value.isNotZero() ? getRound(value, qtdeDecimal).truncaCasaDecimal(qtdeDecimal) : string.Empty;
     }
 }

@@ -1,4 +1,3 @@
-using ApiDroid.Main;
 using ApiDroid.Requests;
 using EntityDroid;
 using System.Text;

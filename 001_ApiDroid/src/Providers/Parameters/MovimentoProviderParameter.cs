@@ -1,5 +1,4 @@
 using ApiDroid.Requests;
-using EntityDroid.EntityBase;
 using EntityDroid.Util;
 using System.Text;
 

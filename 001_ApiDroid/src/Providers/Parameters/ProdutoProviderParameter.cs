@@ -1,5 +1,4 @@
 using ApiDroid.Requests;
-using EntityDroid.EntityBase;
 using System.Text;
 
 namespace ApiDroid.Providers.Parameters

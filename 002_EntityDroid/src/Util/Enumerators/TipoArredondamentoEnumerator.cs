@@ -1,0 +1,10 @@
+namespace EntityDroid.Util.Enumerators
+{
+    public enum TipoArredondamentoEnumerator
+    {
+        Padrao,
+        ParaCima,
+        ParaBaixoOuTruncar,
+        Abnt
+    }
+}
