@@ -37,7 +37,7 @@ namespace ApiDroid.Providers
                 case RequestType.IncluirObsItem:
                     MovimentoProviderParameter.addIncluirObsItemParameters(requestUri, entity);
                     break;
-                // Listing tables, classes, combos, print areas, bank accounts and wallets sends no
+                // Listing tables, classes, print areas, bank accounts and wallets sends no
                 // parameters.
                 case RequestType.LISTA_MESAS:
                     break;
@@ -136,6 +136,7 @@ namespace ApiDroid.Providers
                     MovimentoProviderParameter.addIncluirCombinadoParameters(requestUri, entity);
                     break;
                 case RequestType.ListCombinadosByProduto:
+                    CombinadoProviderParameter.addListCombinadosByProdutoParameters(requestUri, entity);
                     break;
                 case RequestType.PrintMessagemCozinha:
                     AreaImpressaoProviderParameter.addPrintMensagemCozinhaParameters(requestUri, entity);
