@@ -1,0 +1,79 @@
+// Stand-in for the Android system that runs the app: the activity stack, the app's files folder and
+// the toasts shown, as the phone would keep them.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Android.Content;
+
+namespace Android.App
+{
+    public static class Host
+    {
+        private static readonly List<Activity> stack = new List<Activity>();
+        private static readonly object uiLock = new object();
+
+        /// <summary>
+        /// The app's assembly, whose Resource class and resource files the views come from.
+        /// </summary>
+        public static Assembly App { get; private set; }
+
+        /// <summary>
+        /// The app's private files folder; GOURMETDROID_FILES points a run at another one.
+        /// </summary>
+        public static string FilesDir { get; set; } = Environment.GetEnvironmentVariable("GOURMETDROID_FILES") ?? "files";
+
+        public static List<string> Toasts { get; } = new List<string>();
+        public static Activity Current => stack.LastOrDefault();
+        public static IReadOnlyList<Activity> Activities => stack;
+
+        /// <summary>
+        /// Starts the app's [Activity(MainLauncher = true)] on an empty stack.
+        /// </summary>
+        public static Activity Launch(Assembly app)
+        {
+            stack.Clear();
+            Toasts.Clear();
+            App = app;
+            Directory.CreateDirectory(FilesDir);
+            Type launcher = app.GetTypes().Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+            return Start(null, new Intent(null, launcher), -1);
+        }
+
+        internal static Activity Start(Activity caller, Intent intent, int requestCode)
+        {
+            var activity = (Activity)Activator.CreateInstance(intent.Component, true);
+            activity.Intent = intent;
+            activity.caller = caller;
+            activity.requestCode = requestCode;
+            stack.Add(activity);
+
+            activity.OnCreate(null);
+            activity.created = true;
+            if (Current == activity)
+                activity.OnResume();
+            return activity;
+        }
+
+        internal static void Finish(Activity activity)
+        {
+            if (activity.IsFinishing)
+                return;
+            bool wasTop = Current == activity;
+            activity.IsFinishing = true;
+            stack.Remove(activity);
+
+            if (activity.requestCode >= 0 && stack.Contains(activity.caller))
+                activity.caller.OnActivityResult(activity.requestCode, activity.resultCode, activity.resultData);
+            if (wasTop && Current is Activity below && below.created)
+                below.OnResume();
+        }
+
+        internal static void Post(Action action)
+        {
+            lock (uiLock)
+                action();
+        }
+    }
+}

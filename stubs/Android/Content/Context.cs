@@ -1,0 +1,80 @@
+// Stand-in for android.content.Context and Intent: an activity's access to the host's services, and
+// the message that starts an activity or another app.
+using System;
+using System.Collections.Generic;
+using Android.App;
+using Android.OS;
+using Android.Views;
+using Android.Views.InputMethods;
+
+namespace Android.Content
+{
+    public abstract class Context : Java.Lang.Object
+    {
+        public const string VibratorService = "vibrator";
+        public const string LayoutInflaterService = "layout_inflater";
+        public const string InputMethodService = "input_method";
+
+        public Java.Lang.Object GetSystemService(string name) => name switch
+        {
+            VibratorService => new Vibrator(),
+            LayoutInflaterService => LayoutInflater.From(this),
+            InputMethodService => new InputMethodManager(),
+            _ => null
+        };
+
+        /// <summary>
+        /// The app's private files folder: Host.FilesDir.
+        /// </summary>
+        public Java.IO.File FilesDir => new Java.IO.File(Host.FilesDir);
+
+        public virtual void StartActivity(Intent intent) => Host.Start(this as Activity, intent, -1);
+    }
+
+    public class Intent : Java.Lang.Object
+    {
+        private readonly Dictionary<string, object> extras = new Dictionary<string, object>();
+
+        public Intent()
+        {
+        }
+
+        public Intent(Context packageContext, Type type)
+        {
+            Component = type;
+        }
+
+        /// <summary>
+        /// The activity class an explicit intent names.
+        /// </summary>
+        public Type Component { get; set; }
+        public IReadOnlyDictionary<string, object> Extras => extras;
+
+        public Intent PutExtra(string name, string value) => put(name, value);
+        public Intent PutExtra(string name, int value) => put(name, value);
+        public Intent PutExtra(string name, bool value) => put(name, value);
+
+        public string GetStringExtra(string name) => extras.TryGetValue(name, out object value) ? value as string : null;
+        public int GetIntExtra(string name, int defaultValue) => extras.TryGetValue(name, out object value) && value is int i ? i : defaultValue;
+        public bool GetBooleanExtra(string name, bool defaultValue) => extras.TryGetValue(name, out object value) && value is bool b ? b : defaultValue;
+
+        private Intent put(string name, object value)
+        {
+            extras[name] = value;
+            return this;
+        }
+    }
+}
+
+namespace Java.IO
+{
+    public class File : Java.Lang.Object
+    {
+        public File(string path)
+        {
+            AbsolutePath = System.IO.Path.GetFullPath(path);
+        }
+
+        public string AbsolutePath { get; }
+    }
+}
