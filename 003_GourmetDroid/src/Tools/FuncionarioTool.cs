@@ -7,7 +7,6 @@ using Android.App;
 using ApiDroid.Util;
 using GourmetDroid.Assets.entitys;
 using EntityDroid;
-using EntityDroid.Enums;
 using GourmetDroid.Assets.utils;
 
 namespace GourmetDroid.Tools

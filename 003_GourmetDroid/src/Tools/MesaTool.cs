@@ -9,12 +9,9 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using ApiDroid.Enums;
-using ApiDroid.Interfaces;
 using GourmetDroid.Assets.utils;
 using GourmetDroid.Assets.entitys;
-using EntityDroid.Interfaces;
 using EntityDroid;
-using EntityDroid.Enums;
 
 namespace GourmetDroid.Tools
 {

@@ -28,6 +28,8 @@ namespace Android.App
         internal Toolbar toolbar;
         private string title;
 
+        public string Subtitle { get; set; }
+
         public string Title
         {
             get => toolbar?.Title ?? title;

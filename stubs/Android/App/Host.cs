@@ -43,6 +43,14 @@ namespace Android.App
 
         internal static Activity Start(Activity caller, Intent intent, int requestCode)
         {
+            int existing = stack.FindIndex(a => a.GetType() == intent.Component);
+            if (intent.Flags.HasFlag(ActivityFlags.ClearTop) && existing >= 0)
+                foreach (Activity above in stack.Skip(existing).Reverse().ToList())
+                {
+                    above.IsFinishing = true;
+                    stack.Remove(above);
+                }
+
             var activity = (Activity)Activator.CreateInstance(intent.Component, true);
             activity.Intent = intent;
             activity.caller = caller;

@@ -49,14 +49,14 @@ namespace Android.App
         {
             var screen = new StringBuilder();
             string title = activity.ActionBar.Title ?? activity.GetType().GetCustomAttribute<ActivityAttribute>()?.Label ?? activity.GetType().Name;
-            screen.AppendLine($"== {title} ==");
+            screen.AppendLine($"== {title}{(activity.ActionBar.Subtitle == null ? "" : " - " + activity.ActionBar.Subtitle)} ==");
             write(screen, activity.ContentView);
             return screen.ToString();
         }
 
         private static void write(StringBuilder screen, View view)
         {
-            if (view == null || view.Visibility != ViewStates.Visible || view is Toolbar)
+            if (view == null || view.Visibility != ViewStates.Visible)
                 return;
             switch (view)
             {
@@ -69,7 +69,7 @@ namespace Android.App
                     }
                     break;
                 case EditText edit:
-                    screen.AppendLine($"  [{edit.IdName}: {(edit.Text.Length > 0 ? edit.Text : edit.Hint)}]");
+                    screen.AppendLine($"  [{edit.IdName}: {(edit.Text.Length > 0 ? edit.Text : "(" + edit.Hint + ")")}]");
                     break;
                 case Button button:
                     screen.AppendLine($"  ({button.IdName}) {button.Text}");

@@ -48,7 +48,14 @@ namespace Android.Content
         /// The activity class an explicit intent names.
         /// </summary>
         public Type Component { get; set; }
+        public ActivityFlags Flags { get; private set; }
         public IReadOnlyDictionary<string, object> Extras => extras;
+
+        public Intent AddFlags(ActivityFlags flags)
+        {
+            Flags |= flags;
+            return this;
+        }
 
         public Intent PutExtra(string name, string value) => put(name, value);
         public Intent PutExtra(string name, int value) => put(name, value);
@@ -63,6 +70,16 @@ namespace Android.Content
             extras[name] = value;
             return this;
         }
+    }
+
+    [Flags]
+    public enum ActivityFlags
+    {
+        /// <summary>
+        /// An activity of the started class already on the stack is finished with every activity
+        /// above it, and the new one takes its place.
+        /// </summary>
+        ClearTop = 0x04000000
     }
 }
 

@@ -1,7 +1,6 @@
 using ApiDroid.Responses;
 using ApiDroid.Util;
 using Android.Content;
-using Android.Content.Res;
 using Android.Graphics;
 using Android.Views;
 using Android.Widget;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Android.Widget;
 using Android.Views;
 using Android;
-using Android.Content.Res;
 using Android.Graphics;
 using Android.Content;
 using EntityDroid.Util;

@@ -1,6 +1,5 @@
 using Android;
 using Android.Content;
-using Android.Content.Res;
 using Android.Graphics;
 using Android.Util;
 using Android.Views;

@@ -4,7 +4,7 @@ using Android.Widget;
 namespace GourmetDroid.Assets.utils
 {
     /// <summary>
-    /// Hides the keyboard for the button's window.
+    /// Hides the keyboard for the window of the button or text field.
     /// </summary>
     public static class ButtonExtension
     {
@@ -12,7 +12,7 @@ namespace GourmetDroid.Assets.utils
         /// Método para abaixar o teclado
         /// </summary>
         /// <param name="button"></param>
-        public static void hideKeyBoard(this Button button)
+        public static void hideKeyBoard(this TextView button)
         {
             InputMethodManager inputMethodManager =
                 button.Context.GetSystemService("input_method") as InputMethodManager;

@@ -1,6 +1,4 @@
 using ApiDroid;
-using ApiDroid.DataInterface;
-using ApiDroid.Request;
 using GourmetDroid.Assets.entitys;
 using SQLite;
 

@@ -1,0 +1,105 @@
+// What Xamarin.Android generates from the resource files under Resources/: the constants of each
+// layout, view id and colour. Kept in step with the XML by hand.
+namespace GourmetDroid
+{
+    public partial class Resource
+    {
+        public partial class Color
+        {
+            public const int ItemColorBlue = 0x7f050000;
+            public const int ItemColorYellow = 0x7f050001;
+            public const int TextColorItemOne = 0x7f050002;
+            public const int TextColorItemTwo = 0x7f050003;
+            public const int TextColorItemThree = 0x7f050004;
+        }
+
+        public partial class Id
+        {
+            public const int btnEntrar = 0x7f080000;
+            public const int btnLimparBusca = 0x7f080001;
+            public const int btnSair = 0x7f080002;
+            public const int btnSalvarConexao = 0x7f080003;
+            public const int Cliente = 0x7f080004;
+            public const int Codigo = 0x7f080005;
+            public const int CodigoProduto = 0x7f080006;
+            public const int Complemento = 0x7f080007;
+            public const int Condicoes = 0x7f080008;
+            public const int Descricao = 0x7f080009;
+            public const int Garcom = 0x7f08000a;
+            public const int layoutConexao = 0x7f08000b;
+            public const int layoutLogin = 0x7f08000c;
+            public const int lblFuncionario = 0x7f08000d;
+            public const int lblPreco = 0x7f08000e;
+            public const int listFuncionarios = 0x7f08000f;
+            public const int listMesas = 0x7f080010;
+            public const int Lugares = 0x7f080011;
+            public const int Name = 0x7f080012;
+            public const int Nome = 0x7f080013;
+            public const int NomeProduto = 0x7f080014;
+            public const int Numero = 0x7f080015;
+            public const int Permanencia = 0x7f080016;
+            public const int Preco = 0x7f080017;
+            public const int QtdeXValor = 0x7f080018;
+            public const int RlClassificacaoMercadologica = 0x7f080019;
+            public const int rpTxtCount = 0x7f08001a;
+            public const int rpTxtCountTitle = 0x7f08001b;
+            public const int rpTxtPrice = 0x7f08001c;
+            public const int rpTxtProductName = 0x7f08001d;
+            public const int rrcpCondPagto = 0x7f08001e;
+            public const int rrcpNumParcela = 0x7f08001f;
+            public const int rrcpTotalParcela = 0x7f080020;
+            public const int rrDescFormapgto = 0x7f080021;
+            public const int rreDescricao = 0x7f080022;
+            public const int rreValor = 0x7f080023;
+            public const int rrpLinha = 0x7f080024;
+            public const int rrpscDescCarteira = 0x7f080025;
+            public const int rrpscDescConvenio = 0x7f080026;
+            public const int rrpValor = 0x7f080027;
+            public const int rrpVencimento = 0x7f080028;
+            public const int rrTotal = 0x7f080029;
+            public const int rsDescricao = 0x7f08002a;
+            public const int rtDescFormaPgto = 0x7f08002b;
+            public const int rtTotal = 0x7f08002c;
+            public const int spinnerModeloDroid = 0x7f08002d;
+            public const int TagChamandoGarcom = 0x7f08002e;
+            public const int TipoAdicional = 0x7f08002f;
+            public const int toolbar = 0x7f080030;
+            public const int Total = 0x7f080031;
+            public const int txtBuscar = 0x7f080032;
+            public const int txtHost = 0x7f080033;
+            public const int txtHostServidorPos = 0x7f080034;
+            public const int txtPorta = 0x7f080035;
+            public const int txtPortaServidorPos = 0x7f080036;
+            public const int txtRegistroCertificacao = 0x7f080037;
+            public const int txtSenha = 0x7f080038;
+            public const int txtTimeout = 0x7f080039;
+            public const int Valor = 0x7f08003a;
+            public const int ValorTotal = 0x7f08003b;
+            public const int ValorUnit = 0x7f08003c;
+        }
+
+        public partial class Layout
+        {
+            public const int AdicionalItensLayout = 0x7f030000;
+            public const int ClassificacaoMercadologicaItemLayout = 0x7f030001;
+            public const int ContaBancariaItensLayout = 0x7f030002;
+            public const int FormaPagamentoItensLayout = 0x7f030003;
+            public const int FuncionarioItensLayout = 0x7f030004;
+            public const int MainLayout = 0x7f030005;
+            public const int MesaAbertaComComandaItensLayout = 0x7f030006;
+            public const int MesaAbertaItensLayout = 0x7f030007;
+            public const int MesaItensLayout = 0x7f030008;
+            public const int MesaViewLayout = 0x7f030009;
+            public const int ModeloDroidItensLayout = 0x7f03000a;
+            public const int ProdutoCombinadoItemLayout = 0x7f03000b;
+            public const int row_products = 0x7f03000c;
+            public const int row_recebimento = 0x7f03000d;
+            public const int row_recebimento_cartao_parcela = 0x7f03000e;
+            public const int row_recebimento_entrada = 0x7f03000f;
+            public const int row_recebimento_parcelado = 0x7f030010;
+            public const int row_recebimento_parcelado_seleciona_carteira = 0x7f030011;
+            public const int row_spinner = 0x7f030012;
+            public const int row_totaismovimento = 0x7f030013;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the phone itself: starts the app's launcher activity on the Android host stand-in and
+// lets the console do the screen and the fingers (type commands, or pipe a file of them).
+using System;
+using Android.App;
+using GourmetDroid.Assets.activitys;
+
+Host.Launch(typeof(MainActivity).Assembly);
+HostConsole.Run(Console.In, Console.Out, echo: Console.IsInputRedirected);
