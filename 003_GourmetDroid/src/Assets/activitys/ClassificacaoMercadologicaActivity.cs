@@ -1,6 +1,7 @@
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
@@ -380,13 +381,13 @@ namespace GourmetDroid.Assets.activitys
         /// <param name="qtde">Quantidade do item</param>
         private void addPrimeiroItem(ProdutoDroid produto, int qtde)
         {
-            var objectResponse = addPrimeiroItem(numeroMesa, produto.Codigo, qtde, 0, 0);
+            var objectResponse = MovimentoTool.addPrimeiroItem(numeroMesa, produto.Codigo, qtde, 0, 0);
 
             //Se o lançamento for oriundo de alguma classificação que não seja mesa, é forçado que o objeto 'selMomento' não seja nulo
-            var selMesa = 0.Equals(numeroMesa) ? new MesaDroid() { Tipo = MESA_TIPO_MESA.toInt() } : getMesaByNumero(numeroMesa);
+            var selMesa = 0.Equals(numeroMesa) ? new MesaDroid() { Tipo = TIPO_MESA.MESA.toInt() } : getMesaByNumero(numeroMesa);
 
             //Como o restaurante de autoatendimento não exibe as comanda, não vai observar essa configuração
-            if (objectResponse.ObrigaInformarLocalizacaoDaComanda && selMesa.Tipo.Equals(MESA_TIPO_COMANDA.toInt()))
+            if (objectResponse.ObrigaInformarLocalizacaoDaComanda && selMesa.Tipo.Equals(TIPO_MESA.COMANDA.toInt()))
             {
                 // Product code and quantity are passed on, so the prompt screen can launch the
                 // item after the location is given.
@@ -432,7 +433,7 @@ namespace GourmetDroid.Assets.activitys
         /// <param name="qtde">Quantidade do item</param>
         private void addDemaisItens(ProdutoDroid produto, decimal qtde)
         {
-            var objectResponse = addDemaisItens(ideMovimento, produto.Codigo, qtde);
+            var objectResponse = MovimentoTool.addDemaisItens(ideMovimento, produto.Codigo, qtde);
 
             Toast.MakeText(this, "Item '" + objectResponse.Movimento_Produto.Produto.Nome.formatMaxLenght(25) + "' lançado com sucesso", ToastLength.Short).Show();
 

@@ -25,7 +25,10 @@ namespace GourmetDroid.Assets.activitys
     {
         public static MainActivity instance;
 
-        private ConnectionDroidManager connectionManager;
+        /// <summary>
+        /// The saved connection settings, for the screens that change them.
+        /// </summary>
+        public ConnectionDroidManager ConnectionManager { get; private set; }
         private FuncionarioDroid funcionarioSelecionado;
 
         protected override void OnCreate(Bundle savedInstanceState)
@@ -35,8 +38,8 @@ namespace GourmetDroid.Assets.activitys
             SetContentView(Resource.Layout.MainLayout);
             startToolbar("GourmetDroid");
 
-            connectionManager = new ConnectionDroidManager(new SQLiteConnection(Path.Combine(FilesDir.AbsolutePath, "GourmetDroid.db3")));
-            connectionManager.First();
+            ConnectionManager = new ConnectionDroidManager(new SQLiteConnection(Path.Combine(FilesDir.AbsolutePath, "GourmetDroid.db3")));
+            ConnectionManager.First();
 
             FindViewById<Spinner>(Resource.Id.spinnerModeloDroid).Adapter = new ModeloDroidSpinnerLA();
             FindViewById<Button>(Resource.Id.btnSalvarConexao).Click += btnSalvarConexao_Click;
@@ -87,10 +90,10 @@ namespace GourmetDroid.Assets.activitys
             ConnectionWSCore.get.PortaServidorPos = FindViewById<EditText>(Resource.Id.txtPortaServidorPos).getInt();
             ConnectionWSCore.get.RegistroCertificacao = FindViewById<EditText>(Resource.Id.txtRegistroCertificacao).Text.Trim();
 
-            connectionManager.SaveTask(new ConnectionDroid());
+            ConnectionManager.SaveTask(new ConnectionDroid());
             // The saved row holds the token made for this handheld; reading it back puts the token
             // into the connection.
-            connectionManager.First();
+            ConnectionManager.First();
 
             showLogin();
         }

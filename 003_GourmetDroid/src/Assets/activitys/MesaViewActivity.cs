@@ -15,11 +15,15 @@ namespace GourmetDroid.Assets.activitys
     [Activity(Label = "Mesas")]
     public class MesaViewActivity : DroidActivity
     {
+        private MesaLA mesas;
+
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
             SetContentView(Resource.Layout.MesaViewLayout);
             startToolbar("Mesas");
+
+            FindViewById<ListView>(Resource.Id.listMesas).ItemClick += listMesas_ItemClick;
         }
 
         protected override void OnResume()
@@ -27,13 +31,21 @@ namespace GourmetDroid.Assets.activitys
             base.OnResume();
             try
             {
-                FindViewById<ListView>(Resource.Id.listMesas).Adapter = new MesaLA(MesaTool.listMesa(), printTotal: true);
+                FindViewById<ListView>(Resource.Id.listMesas).Adapter = mesas = new MesaLA(MesaTool.listMesa(), printTotal: true);
             }
             catch (Exception ex)
             {
                 Toast.MakeText(this, ex.getExceptionCustomMessage(), ToastLength.Long).Show();
                 verifyExceptionToReload(ex);
             }
+        }
+
+        /// <summary>
+        /// Opens the tapped table with its open sale, or with none yet.
+        /// </summary>
+        private void listMesas_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
+        {
+            callMesaAbertaUI(mesas[e.Position].Mesa.Numero, null, Guid.Empty);
         }
     }
 }

@@ -8,6 +8,8 @@ using EntityDroid.Enumerators.ToolBarEnumerators;
 using EntityDroid.Parameter;
 using EntityDroid.Util;
 using GourmetDroid.Assets.activitys;
+using GourmetDroid.Tools;
+using Newtonsoft.Json;
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -28,6 +30,15 @@ namespace GourmetDroid.Assets.utils
         public const string Comportamento = "Comportamento";
         public const string RecebimentoParameter = "RecebimentoParameter";
         public const string MovimentoFinanceiroIde = "MovimentoFinanceiroIde";
+        public const string Produto = "Produto";
+        public const string Mesa = "Mesa";
+        public const string MovimentoProduto = "MovimentoProduto";
+        public const string CodProduto = "CodProduto";
+        public const string NumeroMesaParaAssociar = "NumeroMesaParaAssociar";
+        public const string QtdePessoasNaMesa = "QtdePessoasNaMesa";
+        public const string SetConferencia = "SetConferencia";
+        public const string ImprimeConferencia = "ImprimeConferencia";
+        public const string Combinado = "Combinado";
 
         #region Toolbar
 
@@ -135,6 +146,127 @@ namespace GourmetDroid.Assets.utils
             var intent = new Intent(this, typeof(MesaViewActivity));
             intent.AddFlags(ActivityFlags.ClearTop);
             StartActivity(intent);
+        }
+
+        /// <summary>
+        /// The open table, opened again from the top of the screen stack: its sale, or the table
+        /// with no sale yet when ideMovimento is empty.
+        /// </summary>
+        protected void callMesaAbertaUI(int numeroMesa, CliForDroid cliente, Guid ideMovimento)
+        {
+            var intent = new Intent(this, typeof(MesaAbertaActivity));
+            intent.AddFlags(ActivityFlags.ClearTop);
+            StartActivity(putMesa(intent, ideMovimento, numeroMesa, cliente));
+        }
+
+        /// <summary>
+        /// Launching items on the table, from the classes of products.
+        /// </summary>
+        protected void callLancarItensUI(Guid ideMovimento, int numeroMesa, CliForDroid cliente)
+        {
+            var intent = putMesa(new Intent(this, typeof(ClassificacaoMercadologicaActivity)), ideMovimento, numeroMesa, cliente);
+            intent.PutExtra(QtdeProduto, 1);
+            intent.PutExtra(Comportamento, ClassificacaoMercadologicaWrapperDroid.TIPO.CLASSE.toInt());
+            StartActivity(intent);
+        }
+
+        protected void callOpcoesMesaUI(Guid ideMovimento, CliForDroid cliente, int numeroMesa)
+        {
+            StartActivity(putMesa(new Intent(this, typeof(OpcoesMesaActivity)), ideMovimento, numeroMesa, cliente));
+        }
+
+        /// <summary>
+        /// Asks the quantity of a product sold by fraction, or the price of one sold by price, then
+        /// launches it.
+        /// </summary>
+        protected void callInformarQtdeFracionadaProdutoUI(Guid ideMovimento, int numeroMesa, CliForDroid cliente, ProdutoDroid produto)
+        {
+            var intent = putMesa(new Intent(this, typeof(InformarQtdeFracionadaProdutoActivity)), ideMovimento, numeroMesa, cliente);
+            intent.PutExtra(Produto, JsonConvert.SerializeObject(produto));
+            StartActivity(intent);
+        }
+
+        /// <summary>
+        /// Asks the table where the tab is, then launches the tab's first item.
+        /// </summary>
+        protected void callMesaInputUI(Guid ideMovimento, MesaDroid mesa, CliForDroid cliente, int codProduto, int qtde)
+        {
+            StartActivity(putItem(new Intent(this, typeof(MesaInputActivity)), ideMovimento, mesa, cliente, codProduto, qtde));
+        }
+
+        /// <summary>
+        /// Asks the people at the table, then launches the first item (with the tab's table, when
+        /// one was given), or puts the table in conference when setConferencia is set.
+        /// </summary>
+        protected void callInformarQtdePessoasMesa(Guid ideMovimento, CliForDroid cliente, MesaDroid mesa, int codProduto, int qtde,
+            int numeroMesaParaAssociar, bool setConferencia, int qtdePessoasNaMesa, bool imprimeConferencia)
+        {
+            var intent = putItem(new Intent(this, typeof(InformarQtdePessoasMesaActivity)), ideMovimento, mesa, cliente, codProduto, qtde);
+            intent.PutExtra(NumeroMesaParaAssociar, numeroMesaParaAssociar);
+            intent.PutExtra(SetConferencia, setConferencia);
+            intent.PutExtra(QtdePessoasNaMesa, qtdePessoasNaMesa);
+            intent.PutExtra(ImprimeConferencia, imprimeConferencia);
+            StartActivity(intent);
+        }
+
+        /// <summary>
+        /// The combo's parts that can go on the item, and those already on it.
+        /// </summary>
+        protected void callAddCombinacaoUI(Guid ideMovimento, MovimentoProdutoDroid movimentoProduto, int numeroMesa)
+        {
+            StartActivity(putMovimentoProduto(ideMovimento, movimentoProduto, numeroMesa, true));
+        }
+
+        /// <summary>
+        /// The add-ons the item's product takes, and those already on it.
+        /// </summary>
+        protected void callAddAdicionalUI(Guid ideMovimento, MovimentoProdutoDroid movimentoProduto, int numeroMesa)
+        {
+            StartActivity(putMovimentoProduto(ideMovimento, movimentoProduto, numeroMesa, false));
+        }
+
+        private Intent putMesa(Intent intent, Guid ideMovimento, int numeroMesa, CliForDroid cliente)
+        {
+            intent.PutExtra(IdeMovimento, ideMovimento.ToString());
+            intent.PutExtra(MesaNumero, numeroMesa);
+            intent.PutExtra(Cliente, JsonConvert.SerializeObject(cliente));
+            return intent;
+        }
+
+        private Intent putItem(Intent intent, Guid ideMovimento, MesaDroid mesa, CliForDroid cliente, int codProduto, int qtde)
+        {
+            putMesa(intent, ideMovimento, mesa.Numero, cliente);
+            intent.PutExtra(Mesa, JsonConvert.SerializeObject(mesa));
+            intent.PutExtra(CodProduto, codProduto);
+            intent.PutExtra(QtdeProduto, qtde);
+            return intent;
+        }
+
+        private Intent putMovimentoProduto(Guid ideMovimento, MovimentoProdutoDroid movimentoProduto, int numeroMesa, bool combinado)
+        {
+            var intent = putMesa(new Intent(this, typeof(LancarComplementoActivity)), ideMovimento, numeroMesa, null);
+            intent.PutExtra(MovimentoProduto, JsonConvert.SerializeObject(movimentoProduto));
+            intent.PutExtra(Combinado, combinado);
+            return intent;
+        }
+
+        /// <summary>
+        /// The table's open sale, or the table with no sale yet.
+        /// </summary>
+        protected MovimentoDroid carregaMovimento(Guid ideMovimento, int numeroMesa)
+        {
+            return ideMovimento.isValid() ? MovimentoTool.carregaMovimentoByIde(ideMovimento) : MovimentoTool.carregaMovimentoByMesa(numeroMesa);
+        }
+
+        /// <summary>
+        /// Leaves the table: what was launched goes to the kitchen, then the tables show.
+        /// </summary>
+        protected void sairDaMesa(Guid ideMovimento, CliForDroid cliente)
+        {
+            if (ideMovimento.isValid())
+                MovimentoTool.printItensAfterLeavingMesa(ideMovimento);
+
+            callMesaViewUI(ideMovimento, cliente);
         }
 
         #endregion
