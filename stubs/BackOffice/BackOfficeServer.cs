@@ -112,7 +112,10 @@ namespace BackOffice
 
             if (!rotas.TryGetValue(rota, out var handler))
             {
+                // Api puts the body of a failed call in Error, so it must not be empty.
+                byte[] texto = Encoding.UTF8.GetBytes($"Operação não encontrada: {rota}");
                 ctx.Response.StatusCode = 404;
+                ctx.Response.OutputStream.Write(texto, 0, texto.Length);
                 return;
             }
 
