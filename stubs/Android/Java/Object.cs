@@ -1,14 +1,52 @@
 // Stand-in for java.lang.Object as Xamarin binds it (Java.Lang.Object): the base of every Android
-// object, and what a managed value is wrapped in to cross to the Java side.
+// object, and what a managed value is wrapped in to cross to the Java side. An object the app makes
+// is its own Java object; a binding's peer names a Java-side object by its handle (JNIEnv).
 using System;
+using Android.Runtime;
+using Java.Interop;
 
 namespace Java.Lang
 {
-    public partial class Object : IDisposable
+    public partial class Object : IJavaObject, IJavaPeerable, IDisposable
     {
+        private IntPtr handle;
+        private readonly bool peer;
+
         public Object()
         {
         }
+
+        /// <summary>
+        /// A binding's peer of the Java-side object the handle names; IntPtr.Zero leaves the Java
+        /// object to be made by the binding's constructor (SetHandle).
+        /// </summary>
+        protected Object(IntPtr handle, JniHandleOwnership transfer)
+        {
+            peer = true;
+            if (handle != IntPtr.Zero)
+                SetHandle(handle, transfer);
+        }
+
+        public IntPtr Handle => handle != IntPtr.Zero || peer ? handle : handle = JNIEnv.Bind(this);
+
+        public JniObjectReference PeerReference => new JniObjectReference(Handle);
+
+        public virtual JniPeerMembers JniPeerMembers => null;
+
+        protected virtual IntPtr ThresholdClass => IntPtr.Zero;
+
+        protected virtual Type ThresholdType => GetType();
+
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) => handle = JNIEnv.SetPeer(value, this);
+
+        public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class => (T)JNIEnv.GetObject(handle, typeof(T));
+
+        public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class => GetObject<T>(handle, transfer);
+
+        /// <summary>
+        /// java.lang.Object.equals: the same Java object, which has one handle.
+        /// </summary>
+        public virtual bool Equals(Object obj) => obj != null && Handle == obj.Handle;
 
         public void Dispose()
         {
