@@ -193,14 +193,14 @@ namespace BR.Com.Cyvinix.Gedi
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='br.com.cyvinix.gedi']/class[@name='GediNative']/method[@name='onKeyPress' and count(parameter)=1 and parameter[1][@type='GEDI_KBD_e_Key']]"
-		[Register ("onKeyPress", "(Lbr/com/cyvinix/gedi/enums/GEDI_KBD_e_Key;)V", "GetOnKeyPress_Lbr_com_cyvinix_gedi_enums_GEDI_KBD_e_Key_Handler")]
+		[Register ("onKeyPress", "(Lbr/com/cyvinix/gedi/structs/GEDI_KBD_e_Key;)V", "GetOnKeyPress_Lbr_com_cyvinix_gedi_enums_GEDI_KBD_e_Key_Handler")]
 		public virtual unsafe void OnKeyPress (global::BR.Com.Cyvinix.Gedi.Enums.GEDI_KBD_e_Key eKey)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null key is sent as a null Java reference.
 				__args [0] = new JniArgumentValue ((eKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) eKey).Handle);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("onKeyPress.(Lbr/com/cyvinix/gedi/enums/GEDI_KBD_e_Key;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("onKeyPress.(Lbr/com/cyvinix/gedi/structs/GEDI_KBD_e_Key;)V", this, __args);
 			} finally {
 				GC.KeepAlive (eKey);
 			}

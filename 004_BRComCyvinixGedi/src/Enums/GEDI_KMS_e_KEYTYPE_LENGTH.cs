@@ -48,7 +48,7 @@ namespace BR.Com.Cyvinix.Gedi.Enums {
 		/// the Register name, those lookups fail at runtime.
 		/// </summary>
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("br/com/cyvinix/gedi/enums/GEDI_KMS_e_KEYTYPE_LENGTH", typeof (GEDI_KMS_e_KEYTYPE_LENGTH));
-		public int Value {
+		public unsafe int Value {
 			// Metadata.xml XPath method reference: path="/api/package[@name='br.com.cyvinix.gedi.enums']/class[@name='GEDI_KMS_e_KEYTYPE_LENGTH']/method[@name='getValue' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getValue", "()I", "")]
 			get {

@@ -38,7 +38,7 @@ namespace BR.Com.Cyvinix.Gedi.Enums {
 		internal GEDI_KMS_e_OP (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("br/com/cyvinix/gedi/enums/GEDI_KMS_e_OP", typeof (GEDI_KMS_e_OP));
-		public int Value {
+		public unsafe int Value {
 			// Metadata.xml XPath method reference: path="/api/package[@name='br.com.cyvinix.gedi.enums']/class[@name='GEDI_KMS_e_OP']/method[@name='getValue' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getValue", "()I", "")]
 			get {

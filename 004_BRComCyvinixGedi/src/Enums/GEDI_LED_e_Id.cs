@@ -47,7 +47,7 @@ namespace BR.Com.Cyvinix.Gedi.Enums {
 		/// with the Register name above.
 		/// </summary>
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("br/com/cyvinix/gedi/enums/GEDI_LED_e_Id", typeof (GEDI_LED_e_Id));
-		public int Value {
+		public unsafe int Value {
 			// Metadata.xml XPath method reference: path="/api/package[@name='br.com.cyvinix.gedi.enums']/class[@name='GEDI_LED_e_Id']/method[@name='getValue' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getValue", "()I", "")]
 			get {

@@ -145,7 +145,7 @@ namespace BR.Com.Cyvinix.Gedi.Exceptions
         JniArgumentValue* __args = stackalloc JniArgumentValue [3];
         __args [0] = new JniArgumentValue (errorCode == null ? IntPtr.Zero : ((global::Java.Lang.Object) errorCode).Handle);
         __args [1] = new JniArgumentValue (native_message);
-        __args [2] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+        __args [2] = new JniArgumentValue (cause == null ? IntPtr.Zero : cause.Handle);
         var __r = _members.InstanceMethods.StartCreateInstance ("(Lbr/com/cyvinix/gedi/enums/GEDI_e_Ret;Ljava/lang/String;Ljava/lang/Throwable;)V", GetType (), __args);
         SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
         _members.InstanceMethods.FinishCreateInstance ("(Lbr/com/cyvinix/gedi/enums/GEDI_e_Ret;Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
@@ -166,7 +166,7 @@ namespace BR.Com.Cyvinix.Gedi.Exceptions
       try {
         JniArgumentValue* __args = stackalloc JniArgumentValue [2];
         __args [0] = new JniArgumentValue (errorCode == null ? IntPtr.Zero : ((global::Java.Lang.Object) errorCode).Handle);
-        __args [1] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+        __args [1] = new JniArgumentValue (cause == null ? IntPtr.Zero : cause.Handle);
         var __r = _members.InstanceMethods.StartCreateInstance ("(Lbr/com/cyvinix/gedi/enums/GEDI_e_Ret;Ljava/lang/Throwable;)V", GetType (), __args);
         SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
         _members.InstanceMethods.FinishCreateInstance ("(Lbr/com/cyvinix/gedi/enums/GEDI_e_Ret;Ljava/lang/Throwable;)V", this, __args);
@@ -227,7 +227,7 @@ namespace BR.Com.Cyvinix.Gedi.Exceptions
         JniArgumentValue* __args = stackalloc JniArgumentValue [3];
         __args [0] = new JniArgumentValue (errorCode);
         __args [1] = new JniArgumentValue (native_message);
-        __args [2] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+        __args [2] = new JniArgumentValue (cause == null ? IntPtr.Zero : cause.Handle);
         var __r = _members.InstanceMethods.StartCreateInstance ("(ILjava/lang/String;Ljava/lang/Throwable;)V", GetType (), __args);
         SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
         _members.InstanceMethods.FinishCreateInstance ("(ILjava/lang/String;Ljava/lang/Throwable;)V", this, __args);
@@ -247,7 +247,7 @@ namespace BR.Com.Cyvinix.Gedi.Exceptions
       try {
         JniArgumentValue* __args = stackalloc JniArgumentValue [2];
         __args [0] = new JniArgumentValue (errorCode);
-        __args [1] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+        __args [1] = new JniArgumentValue (cause == null ? IntPtr.Zero : cause.Handle);
         var __r = _members.InstanceMethods.StartCreateInstance ("(ILjava/lang/Throwable;)V", GetType (), __args);
         SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
         _members.InstanceMethods.FinishCreateInstance ("(ILjava/lang/Throwable;)V", this, __args);

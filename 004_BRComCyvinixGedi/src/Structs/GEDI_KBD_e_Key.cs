@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace BR.Com.Cyvinix.Gedi.Structs;
+namespace BR.Com.Cyvinix.Gedi.Enums;
 
 /// <summary>
 /// DoNotGenerateAcw is set because the Java enum already exists in the native library, so no Java

@@ -308,7 +308,7 @@ namespace BR.Com.Cyvinix.Gedi.Structs{
 		[Register ("br/com/cyvinix/gedi/structs/GEDI_KMS_st_Control$Callbacks", "", "BR.Com.Cyvinix.Gedi.Structs.GEDI_KMS_st_Control/ICallbacksInvoker")]
 		public interface ICallbacks : IJavaObject, IJavaPeerable {
 
-			[Register ("onKeyPress", "(Lbr/com/cyvinix/gedi/enums/GEDI_KBD_e_Key;)V", "GetOnKeyPress_Lbr_com_cyvinix_gedi_enums_GEDI_KBD_e_Key_Handler:BR.Com.Cyvinix.Gedi.Structs.GEDI_KMS_st_Control/ICallbacksInvoker, libgedi-0.16.17-gpos720-payment-release")]
+			[Register ("onKeyPress", "(Lbr/com/cyvinix/gedi/structs/GEDI_KBD_e_Key;)V", "GetOnKeyPress_Lbr_com_cyvinix_gedi_enums_GEDI_KBD_e_Key_Handler:BR.Com.Cyvinix.Gedi.Structs.GEDI_KMS_st_Control/ICallbacksInvoker, libgedi-0.16.17-gpos720-payment-release")]
 			void OnKeyPress (global::BR.Com.Cyvinix.Gedi.Enums.GEDI_KBD_e_Key p0);
 
 			[Register ("testCancel", "()Z", "GetTestCancelHandler:BR.Com.Cyvinix.Gedi.Structs.GEDI_KMS_st_Control/ICallbacksInvoker, libgedi-0.16.17-gpos720-payment-release")]
@@ -389,7 +389,7 @@ namespace BR.Com.Cyvinix.Gedi.Structs{
 			{
 				// Looked up on the first call through this invoker, then reused.
 				if (id_onKeyPress_Lbr_com_cyvinix_gedi_enums_GEDI_KBD_e_Key_ == IntPtr.Zero)
-					id_onKeyPress_Lbr_com_cyvinix_gedi_enums_GEDI_KBD_e_Key_ = JNIEnv.GetMethodID (class_ref, "onKeyPress", "(Lbr/com/cyvinix/gedi/enums/GEDI_KBD_e_Key;)V");
+					id_onKeyPress_Lbr_com_cyvinix_gedi_enums_GEDI_KBD_e_Key_ = JNIEnv.GetMethodID (class_ref, "onKeyPress", "(Lbr/com/cyvinix/gedi/structs/GEDI_KBD_e_Key;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				JNIEnv.CallVoidMethod (Handle, id_onKeyPress_Lbr_com_cyvinix_gedi_enums_GEDI_KBD_e_Key_, __args);

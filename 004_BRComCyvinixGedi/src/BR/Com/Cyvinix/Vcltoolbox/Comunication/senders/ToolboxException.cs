@@ -2,7 +2,7 @@ using System;
 
 namespace BR.Com.Cyvinix.Vcltoolbox.Comunication.senders
 {
-	public partial class ToolboxException
+	public partial class ToolboxException : global::Java.Lang.Exception
 	{
 		#region constructors
 
