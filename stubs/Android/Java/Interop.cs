@@ -48,9 +48,9 @@ namespace Java.Interop
     }
 
     /// <summary>
-    /// A method or constructor of a Java-side class: self is null for a static one; the arguments
-    /// come as the signature gives them (objects, strings and arrays as themselves, then int,
-    /// bool, sbyte); an object returned is handed back by handle.
+    /// A method or constructor of a Java-side class: self is null for a static one; each argument
+    /// comes as its signature gives it (an object, string or array as itself, a primitive as int,
+    /// bool or sbyte); an object returned goes back by handle.
     /// </summary>
     public delegate object JavaMethod(object self, object[] args);
 
