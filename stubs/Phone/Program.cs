@@ -4,5 +4,7 @@ using System;
 using Android.App;
 using GourmetDroid.Assets.activitys;
 
+// The phone is the POS terminal too: its device library answers the app's printing.
+Stubs.PosDevice.Install();
 Host.Launch(typeof(MainActivity).Assembly);
 HostConsole.Run(Console.In, Console.Out, echo: Console.IsInputRedirected);
