@@ -2,6 +2,7 @@
 // the toasts shown, as the phone would keep them.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -24,6 +25,11 @@ namespace Android.App
         /// </summary>
         public static string FilesDir { get; set; } = Environment.GetEnvironmentVariable("GOURMETDROID_FILES") ?? "files";
 
+        /// <summary>
+        /// The phone's language, which the app formats numbers and dates in.
+        /// </summary>
+        public static CultureInfo Locale { get; set; } = new CultureInfo("pt-BR");
+
         public static List<string> Toasts { get; } = new List<string>();
         public static Activity Current => stack.LastOrDefault();
         public static IReadOnlyList<Activity> Activities => stack;
@@ -36,6 +42,7 @@ namespace Android.App
             stack.Clear();
             Toasts.Clear();
             App = app;
+            CultureInfo.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture = Locale;
             Directory.CreateDirectory(FilesDir);
             Type launcher = app.GetTypes().Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             return Start(null, new Intent(null, launcher), -1);
@@ -63,6 +70,12 @@ namespace Android.App
                 activity.OnResume();
             return activity;
         }
+
+        /// <summary>
+        /// Hands an activity the result another app sent back for its request.
+        /// </summary>
+        public static void SendResult(Activity activity, int requestCode, Result resultCode, Intent data) =>
+            activity.OnActivityResult(requestCode, resultCode, data);
 
         internal static void Finish(Activity activity)
         {
