@@ -170,7 +170,7 @@ namespace BackOffice
                 var venda = s.Atualiza(s.VendaPorIde(p.Ide("ideMovimento")));
                 s.Impressoes.Add($"{(venda.Movimento.Efetivado ? "Fechamento" : "Conferência")} | {Local(venda)} | {venda.Movimento.Total_Final.toCurrencyString()}");
                 var resposta = Resposta(venda);
-                resposta.ConteudoTicketForImpressaoPos = Ticket(venda);
+                resposta.ConteudoTicketForImpressaoPos = Ticket(venda, p.Int("modeloDroid"));
                 return resposta;
             });
 
@@ -360,7 +360,11 @@ namespace BackOffice
         /// The conference or closing ticket as the POS printer takes it: one field a line, with a
         /// Paint.Align name and a font size.
         /// </summary>
-        private string Ticket(Venda venda)
+        /// <summary>
+        /// The ticket as the model's printer takes it: Stone's app prints lines of text, the
+        /// terminal's printer the fields with their alignment and size.
+        /// </summary>
+        private string Ticket(Venda venda, int modeloDroid)
         {
             var m = venda.Movimento;
             var campos = new List<CampoImpressaoSitefPosDroid>();
@@ -390,7 +394,9 @@ namespace BackOffice
                 linha($"Restante: {venda.Restante.toCurrencyString()}", "RIGHT");
             if (venda.Recebido > m.Total_Final)
                 linha($"Troco: {(venda.Recebido - m.Total_Final).toCurrencyString()}", "RIGHT");
-            return JsonConvert.SerializeObject(campos);
+            return modeloDroid == (int)ApiDroid.Enums.ModeloDroidEnumerator.StonePos
+                ? string.Join("\n", campos.Select(i => i.Conteudo))
+                : JsonConvert.SerializeObject(campos);
         }
     }
 }

@@ -4,7 +4,10 @@ using System;
 using Android.App;
 using GourmetDroid.Assets.activitys;
 
-// The phone is the POS terminal too: its device library answers the app's printing.
+// The phone is the POS terminal too: its device library answers the app's printing, and the payment
+// apps of SiTef and Stone are installed on it.
 Stubs.PosDevice.Install();
+Stubs.SitefApp.Install();
+Stubs.StoneApp.Install();
 Host.Launch(typeof(MainActivity).Assembly);
 HostConsole.Run(Console.In, Console.Out, echo: Console.IsInputRedirected);

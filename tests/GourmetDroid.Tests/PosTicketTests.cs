@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using Android.App;
 using GourmetDroid.Tools.Pos;
 using Stubs;
@@ -14,43 +13,19 @@ namespace GourmetDroid.Tests
     public class PosTicketTests
     {
         /// <summary>
-        /// imprimeTicket is async void: it runs under a context that counts the operations started
-        /// on it, and the test waits until they end, as the phone's UI loop would let it finish.
+        /// imprimeTicket is async void: it is called on the phone's UI thread, whose loop the test
+        /// lets run until the print has ended.
         /// </summary>
         private static void imprimeTicket(string conteudo, bool isJson)
         {
-            var waiter = new AsyncVoidWaiter();
-            SynchronizationContext previous = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(waiter);
-            try
-            {
-                CyvinixDllSitefPosTool.imprimeTicket(new Activity(), conteudo, isJson);
-            }
-            finally
-            {
-                SynchronizationContext.SetSynchronizationContext(previous);
-            }
-            Assert.True(waiter.Done.Wait(TimeSpan.FromSeconds(10)));
-        }
-
-        private sealed class AsyncVoidWaiter : SynchronizationContext
-        {
-            private int pending;
-
-            public ManualResetEventSlim Done { get; } = new ManualResetEventSlim();
-
-            public override void OperationStarted() => Interlocked.Increment(ref pending);
-
-            public override void OperationCompleted()
-            {
-                if (Interlocked.Decrement(ref pending) == 0)
-                    Done.Set();
-            }
+            CyvinixDllSitefPosTool.imprimeTicket(Host.Current, conteudo, isJson);
+            Host.RunPending();
         }
 
         [Fact]
         public void A_json_ticket_and_a_text_ticket_come_out_on_the_paper_with_their_sizes_and_alignments()
         {
+            using var phone = new Phone().Start();
             PosDevice.Install();
             imprimeTicket("[{\"Conteudo\":\"MESA 12\",\"Alinhamento\":\"CENTER\",\"Tamanho\":12},"
                 + "{\"Conteudo\":\"TOTAL 10,00\",\"Alinhamento\":\"RIGHT\",\"Tamanho\":8}]", true);
@@ -66,6 +41,7 @@ namespace GourmetDroid.Tests
         [Fact]
         public void Out_of_paper_shows_the_tools_message_and_prints_nothing()
         {
+            using var phone = new Phone().Start();
             PosDevice.Install();
             PosDevice.PrinterStatus = PrinterStatus.OutOfPaper;
             int shown = Host.Toasts.Count;

@@ -21,6 +21,27 @@ namespace Android.App
         public bool MainLauncher { get; set; }
         public string Theme { get; set; }
         public SoftInput WindowSoftInputMode { get; set; }
+        public Android.Content.PM.LaunchMode LaunchMode { get; set; }
+    }
+
+    /// <summary>
+    /// The implicit intents an activity takes: their action, and their URI's scheme and host.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class IntentFilterAttribute : Attribute
+    {
+        public IntentFilterAttribute(string[] actions)
+        {
+            Actions = actions;
+        }
+
+        public string[] Actions { get; }
+        public string[] Categories { get; set; }
+        public string DataScheme { get; set; }
+        public string DataHost { get; set; }
+
+        internal bool Matches(Intent intent) => Array.IndexOf(Actions, intent.Action) >= 0
+            && (DataScheme == null || DataScheme == intent.Data?.Scheme) && (DataHost == null || DataHost == intent.Data?.Host);
     }
 
     public class ActionBar : Java.Lang.Object
@@ -64,6 +85,13 @@ namespace Android.App
         }
 
         protected internal virtual void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        {
+        }
+
+        /// <summary>
+        /// A single-top activity on top of the stack gets the new intent that would start it again.
+        /// </summary>
+        protected internal virtual void OnNewIntent(Intent intent)
         {
         }
 

@@ -48,7 +48,7 @@ namespace Android.App
         public static string Screen(Activity activity)
         {
             var screen = new StringBuilder();
-            string title = activity.ActionBar.Title ?? activity.GetType().GetCustomAttribute<ActivityAttribute>()?.Label ?? activity.GetType().Name;
+            string title = string.IsNullOrEmpty(activity.ActionBar.Title) ? activity.GetType().GetCustomAttribute<ActivityAttribute>()?.Label : activity.ActionBar.Title;
             screen.AppendLine($"== {title}{(activity.ActionBar.Subtitle == null ? "" : " - " + activity.ActionBar.Subtitle)} ==");
             write(screen, activity.ContentView);
             return screen.ToString();
@@ -106,6 +106,7 @@ namespace Android.App
             if (words[0] == "back")
             {
                 activity.OnBackPressed();
+                Host.RunPending();
                 return;
             }
             View view = words.Length > 1 ? activity.ContentView?.find(v => v.IdName == words[1] && v.Visibility == ViewStates.Visible) : null;
@@ -137,6 +138,7 @@ namespace Android.App
                 default:
                     throw new ArgumentException(Help);
             }
+            Host.RunPending();
         }
     }
 }

@@ -2,6 +2,7 @@
 // the message that starts an activity or another app.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.App;
 using Android.OS;
 using Android.Views;
@@ -44,10 +45,22 @@ namespace Android.Content
             Component = type;
         }
 
+        public Intent(string action, Android.Net.Uri uri = null)
+        {
+            Action = action;
+            Data = uri;
+        }
+
+        public const string ActionView = "android.intent.action.VIEW";
+        public const string CategoryDefault = "android.intent.category.DEFAULT";
+        public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
+
         /// <summary>
         /// The activity class an explicit intent names.
         /// </summary>
         public Type Component { get; set; }
+        public string Action { get; }
+        public Android.Net.Uri Data { get; }
         public ActivityFlags Flags { get; private set; }
         public IReadOnlyDictionary<string, object> Extras => extras;
 
@@ -72,6 +85,13 @@ namespace Android.Content
         }
     }
 
+    public class ActivityNotFoundException : Exception
+    {
+        public ActivityNotFoundException(string message) : base(message)
+        {
+        }
+    }
+
     [Flags]
     public enum ActivityFlags
     {
@@ -80,6 +100,42 @@ namespace Android.Content
         /// above it, and the new one takes its place.
         /// </summary>
         ClearTop = 0x04000000
+    }
+}
+
+namespace Android.Content.PM
+{
+    public enum LaunchMode
+    {
+        Multiple = 0,
+        SingleTop = 1
+    }
+}
+
+namespace Android.Net
+{
+    public class Uri : Java.Lang.Object
+    {
+        private readonly System.Uri uri;
+
+        private Uri(string uriString)
+        {
+            uri = new System.Uri(uriString);
+        }
+
+        public static Uri Parse(string uriString) => new Uri(uriString);
+
+        public string Scheme => uri.Scheme;
+        public string Host => uri.Host;
+        public IEnumerable<string> QueryParameterNames => query().Select(p => p.Key);
+
+        public string GetQueryParameter(string key) => query().FirstOrDefault(p => p.Key == key).Value;
+
+        private IEnumerable<KeyValuePair<string, string>> query() =>
+            uri.Query.TrimStart('?').Split('&', StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split('=', 2))
+                .Select(p => new KeyValuePair<string, string>(System.Uri.UnescapeDataString(p[0]), p.Length > 1 ? System.Uri.UnescapeDataString(p[1]) : string.Empty));
+
+        public override string ToString() => uri.OriginalString;
     }
 }
 

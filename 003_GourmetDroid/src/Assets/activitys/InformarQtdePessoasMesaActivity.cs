@@ -5,6 +5,7 @@ using EntityDroid;
 using EntityDroid.Util;
 using GourmetDroid.Assets.utils;
 using GourmetDroid.Tools;
+using GourmetDroid.Tools.Pos;
 using System;
 
 namespace GourmetDroid.Assets.activitys
@@ -33,7 +34,9 @@ namespace GourmetDroid.Assets.activitys
 
             if (Intent.GetBooleanExtra(SetConferencia, false))
             {
-                MovimentoTool.informarQtdePessoasNaMesaAndSetConferencia(this, numeroMesa, qtdePessoas);
+                var response = MovimentoTool.informarQtdePessoasNaMesaAndSetConferencia(this, numeroMesa, qtdePessoas);
+                if (Intent.GetBooleanExtra(ImprimeConferencia, false))
+                    ImpressaoTicketPosTool.imprimir(this, response.ConteudoTicketForImpressaoPos, ideMovimento, finalizaActivity: true);
             }
             else
             {

@@ -43,6 +43,7 @@ namespace GourmetDroid.Assets.activitys
             FindViewById<Button>(Resource.Id.btnConfirmarObs).Click += btnConfirmarObs_Click;
             FindViewById<Button>(Resource.Id.btnLancarItens).Click += (sender, e) => callLancarItensUI(ideMovimento, numeroMesa, cliente);
             FindViewById<Button>(Resource.Id.btnOpcoesMesa).Click += (sender, e) => callOpcoesMesaUI(ideMovimento, cliente, numeroMesa);
+            FindViewById<Button>(Resource.Id.btnReceber).Click += btnReceber_Click;
             FindViewById<Button>(Resource.Id.btnVoltar).Click += (sender, e) => OnBackPressed();
         }
 
@@ -86,6 +87,14 @@ namespace GourmetDroid.Assets.activitys
             {
                 Toast.MakeText(this, ex.getExceptionCustomMessage(), ToastLength.Long).Show();
             }
+        }
+
+        private void btnReceber_Click(object sender, EventArgs e)
+        {
+            if (ideMovimento.isValid())
+                callInformarValorRecebimentoUI(ideMovimento);
+            else
+                Toast.MakeText(this, "Não há venda aberta na mesa", ToastLength.Short).Show();
         }
 
         private void listItens_ItemClick(object sender, AdapterView.ItemClickEventArgs e)

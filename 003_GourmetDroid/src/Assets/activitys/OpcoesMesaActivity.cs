@@ -8,6 +8,7 @@ using EntityDroid;
 using GourmetDroid.Assets.adapters;
 using GourmetDroid.Assets.utils;
 using GourmetDroid.Tools;
+using GourmetDroid.Tools.Pos;
 using System;
 using static EntityDroid.OpcaoMesaDroid;
 
@@ -85,6 +86,13 @@ namespace GourmetDroid.Assets.activitys
                             callInformarQtdePessoasMesa(ideMovimento, cliente, movimento.Movimento_Mesa.Mesa, 0, 0, 0, true, movimento.Movimento_Mesa.Qtde_Pessoas, true);
                         else
                             carregaTela();
+                        break;
+                    case OPCOES_MESA.IMPRIME_CONFERENCIA:
+                    case OPCOES_MESA.PRINT_ULTIMO_FECHAMENTO:
+                        ImpressaoTicketPosTool.imprimir(this, MovimentoTool.imprimeConferencia(this, ideMovimento, impressaoAvulsa: true), ideMovimento, finalizaActivity: true);
+                        break;
+                    case OPCOES_MESA.PROMPT_OPERACOES_TEF:
+                        MenuAdministrativoPosTool.iniciar(this);
                         break;
                     case OPCOES_MESA.CANCELAR_CONFERENCIA:
                         MovimentoTool.cancelaConferencia(this, numeroMesa);

@@ -39,6 +39,13 @@ namespace GourmetDroid.Assets.utils
         public const string SetConferencia = "SetConferencia";
         public const string ImprimeConferencia = "ImprimeConferencia";
         public const string Combinado = "Combinado";
+        public const string MovimentoFinanceiro = "MovimentoFinanceiro";
+        public const string MovimentoFinanceiros = "MovimentoFinanceiros";
+        public const string RemoveFinanceiro = "RemoveFinanceiro";
+        public const string ConteudoTicket = "ConteudoTicket";
+        public const string ConteudoTicketIsJson = "ConteudoTicketIsJson";
+        public const string IniciaRecebimento = "IniciaRecebimento";
+        public const string FinalizaActivity = "FinalizaActivity";
 
         #region Toolbar
 
@@ -223,6 +230,48 @@ namespace GourmetDroid.Assets.utils
         protected void callAddAdicionalUI(Guid ideMovimento, MovimentoProdutoDroid movimentoProduto, int numeroMesa)
         {
             StartActivity(putMovimentoProduto(ideMovimento, movimentoProduto, numeroMesa, false));
+        }
+
+        /// <summary>
+        /// Receiving payment on the sale: what is left, the value and the forms for it, opened again
+        /// from the top of the screen stack.
+        /// </summary>
+        protected void callInformarValorRecebimentoUI(Guid ideMovimento)
+        {
+            var intent = new Intent(this, typeof(InformarValorRecebimentoActivity));
+            intent.AddFlags(ActivityFlags.ClearTop);
+            intent.PutExtra(IdeMovimento, ideMovimento.ToString());
+            StartActivity(intent);
+        }
+
+        /// <summary>
+        /// The instalments (or cheques) the payment makes, and its down payment, before it is
+        /// recorded.
+        /// </summary>
+        protected void callRecebimentoParceladoResumoUI(RecebimentoParameter parameter)
+        {
+            callRecebimentoUI(typeof(RecebimentoParceladoResumoActivity), parameter);
+        }
+
+        /// <summary>
+        /// A payment screen that works on the payment being received.
+        /// </summary>
+        protected void callRecebimentoUI(Type activity, RecebimentoParameter parameter)
+        {
+            var intent = new Intent(this, activity);
+            intent.PutExtra(RecebimentoParameter, JsonConvert.SerializeObject(parameter));
+            StartActivity(intent);
+        }
+
+        /// <summary>
+        /// The payments received on the sale, opened again from the top of the screen stack.
+        /// </summary>
+        protected void callRecebimentosViewUI(Guid ideMovimento)
+        {
+            var intent = new Intent(this, typeof(RecebimentosViewActivity));
+            intent.AddFlags(ActivityFlags.ClearTop);
+            intent.PutExtra(IdeMovimento, ideMovimento.ToString());
+            StartActivity(intent);
         }
 
         private Intent putMesa(Intent intent, Guid ideMovimento, int numeroMesa, CliForDroid cliente)
