@@ -208,7 +208,11 @@ namespace BackOffice
             {
                 var parcelas = Resumo(forma, pedido.ValorRecebimento, n, pedido.VencimentosParcela);
                 for (int i = 0; i < n; i++)
-                    venda.Financeiros.Add(Financeiro(forma, parcelas[i].valor, parcelas[i].vencimento, venda.Financeiros.Count + 1, null, null, n > 1 ? $" {i + 1}/{n}" : string.Empty));
+                {
+                    var parcela = Financeiro(forma, parcelas[i].valor, parcelas[i].vencimento, venda.Financeiros.Count + 1, null, null, n > 1 ? $" {i + 1}/{n}" : string.Empty);
+                    parcela.Forma_Pagamento.ContaBancaria.Carteira = s.Carteiras.FirstOrDefault(c => c.Ide == pedido.ContaBancariaCarteiraIde) ?? parcela.Forma_Pagamento.ContaBancaria.Carteira;
+                    venda.Financeiros.Add(parcela);
+                }
             }
             else
                 venda.Financeiros.Add(Financeiro(forma, valor, DateTime.Today, venda.Financeiros.Count + 1, administradora, pedido.MovimentoTef, n > 1 ? $" {n}x" : string.Empty));

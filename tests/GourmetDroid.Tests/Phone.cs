@@ -6,6 +6,7 @@ using Android.Views;
 using Android.Widget;
 using BackOffice;
 using GourmetDroid.Assets.activitys;
+using Stubs;
 
 namespace GourmetDroid.Tests
 {
@@ -20,6 +21,9 @@ namespace GourmetDroid.Tests
         public Phone()
         {
             Host.FilesDir = Path.Combine(Path.GetTempPath(), "gourmet-" + Guid.NewGuid());
+            PosDevice.Install();
+            SitefApp.Install();
+            StoneApp.Install();
         }
 
         public Activity Screen => Host.Current;
@@ -52,12 +56,13 @@ namespace GourmetDroid.Tests
         }
 
         /// <summary>
-        /// From a new install to the tables: the connection typed and saved, then the waiter logged
-        /// in (the first one of the seed, Ana, unless another row is given).
+        /// From a new install to the tables: the connection typed and saved (on the Android model,
+        /// unless another row of the POS models is given), then the waiter logged in (the first one
+        /// of the seed, Ana, unless another row is given).
         /// </summary>
-        public Phone LoggedIn(int waiterRow = 1, string senha = "1234")
+        public Phone LoggedIn(int waiterRow = 1, string senha = "1234", int modelo = 1)
         {
-            return Start().Do("type txtHost 127.0.0.1", $"type txtPorta {BackOffice.Port}", "tap btnSalvarConexao",
+            return Start().Do("type txtHost 127.0.0.1", $"type txtPorta {BackOffice.Port}", $"pick spinnerModeloDroid {modelo}", "tap btnSalvarConexao",
                 $"pick listFuncionarios {waiterRow}", $"type txtSenha {senha}", "tap btnEntrar");
         }
 
