@@ -357,12 +357,8 @@ namespace BackOffice
         }
 
         /// <summary>
-        /// The conference or closing ticket as the POS printer takes it: one field a line, with a
-        /// Paint.Align name and a font size.
-        /// </summary>
-        /// <summary>
-        /// The ticket as the model's printer takes it: Stone's app prints lines of text, the
-        /// terminal's printer the fields with their alignment and size.
+        /// The conference or closing ticket as the model's printer takes it: Stone's app prints lines
+        /// of text, the terminal's printer the fields with their alignment and size.
         /// </summary>
         private string Ticket(Venda venda, int modeloDroid)
         {

@@ -43,6 +43,11 @@ namespace Stubs
         public static bool ContactlessOn { get; private set; }
 
         /// <summary>
+        /// Whether the contactless reader was on when Output last printed.
+        /// </summary>
+        public static bool ContactlessOnWhilePrinting { get; private set; }
+
+        /// <summary>
         /// The tickets Output printed, oldest first.
         /// </summary>
         public static IReadOnlyList<IReadOnlyList<PrintedLine>> Tickets
@@ -144,6 +149,7 @@ namespace Stubs
                 ticket = buffer;
                 buffer = new List<PrintedLine>();
                 tickets.Add(ticket);
+                ContactlessOnWhilePrinting = ContactlessOn;
             }
             string edge = "+" + new string('-', paperWidth) + "+";
             var paper = new StringBuilder(edge).AppendLine();

@@ -72,9 +72,10 @@ namespace GourmetDroid.Tests
     public class MovimentoToolTests : IDisposable
     {
         private static readonly Guid Ana = new Guid("00000000-0000-0000-0001-000000000001");
+        private static readonly Guid Bruno = new Guid("00000000-0000-0000-0001-000000000002");
         private static readonly Guid Carlos = new Guid("00000000-0000-0000-0001-000000000003");
         private readonly BackOfficeServer server = BackOfficeServer.Start();
-        private readonly (string, int, Guid) conexao = (ConnectionWSCore.get.Host, ConnectionWSCore.get.Port, ConnectionWSCore.get.Token);
+        private readonly (string, int, Guid, int) conexao = (ConnectionWSCore.get.Host, ConnectionWSCore.get.Port, ConnectionWSCore.get.Token, ConnectionWSCore.get.ModeloDroid);
         private readonly FuncionarioDroid usuario = Login.get.User;
         private readonly Android.App.Activity activity = new Android.App.Activity();
 
@@ -83,12 +84,13 @@ namespace GourmetDroid.Tests
             ConnectionWSCore.get.Host = "127.0.0.1";
             ConnectionWSCore.get.Port = server.Port;
             ConnectionWSCore.get.Token = Guid.NewGuid();
+            ConnectionWSCore.get.ModeloDroid = (int)ApiDroid.Enums.ModeloDroidEnumerator.Android;
             logado(Ana);
         }
 
         public void Dispose()
         {
-            (ConnectionWSCore.get.Host, ConnectionWSCore.get.Port, ConnectionWSCore.get.Token) = conexao;
+            (ConnectionWSCore.get.Host, ConnectionWSCore.get.Port, ConnectionWSCore.get.Token, ConnectionWSCore.get.ModeloDroid) = conexao;
             Login.get.User = usuario;
             server.Dispose();
         }
@@ -105,6 +107,11 @@ namespace GourmetDroid.Tests
             Assert.Equal("Não foi possível lançar o item. \nMotivo: Produto '999' não encontrado.",
                 Assert.ThrowsAny<Exception>(() => MovimentoTool.addPrimeiroItem(1, "999", 1)).Message);
             Assert.Null(server.State.VendaAberta(1));
+
+            // Ana's cash register is open; Bruno's is not.
+            FuncionarioTool.VerificaCaixaIsAberto(activity);
+            logado(Bruno);
+            Assert.Equal("O caixa de Bruno não está aberto.", Assert.ThrowsAny<Exception>(() => FuncionarioTool.VerificaCaixaIsAberto(activity)).Message);
         }
 
         [Fact]
@@ -139,7 +146,10 @@ namespace GourmetDroid.Tests
         {
             var venda = mesa3.Movimento;
             var soDoUsuario = new BuscaVendaParameter { ApenasUsuarioLogado = true };
-            venda.Efetivado = true;
+            var dinheiro = FormaPagamentoTool.listFormasPagamento(venda.Total_Final).First(i => i.isDinheiro());
+            FormaPagamentoTool.AddFinanceiro(activity, new RecebimentoParameter(venda, venda.Total_Final) { FormaPagamento = dinheiro });
+            MovimentoTool.efetivarSaida(new GourmetDroid.Assets.utils.DroidActivity(), venda.Ide);
+            Assert.True(venda.Efetivado);
             int toasts = Android.App.Host.Toasts.Count;
 
             logado(Carlos);

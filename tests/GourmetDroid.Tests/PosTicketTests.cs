@@ -35,6 +35,7 @@ namespace GourmetDroid.Tests
             Assert.Equal(2, PosDevice.Tickets.Count);
             Assert.Equal(new[] { new PrintedLine("MESA 12", 30, "CENTER"), new PrintedLine("TOTAL 10,00", 20, "RIGHT"), blank }, PosDevice.Tickets[0]);
             Assert.Equal(new[] { new PrintedLine("CONFERENCIA\nMESA 12", 20, "LEFT"), blank }, PosDevice.Tickets[1]);
+            Assert.False(PosDevice.ContactlessOnWhilePrinting);
             Assert.True(PosDevice.ContactlessOn);
         }
 

@@ -35,21 +35,19 @@ namespace Java.Lang
     /// </summary>
     public class Throwable : System.Exception, IJavaObject, IJavaPeerable
     {
-        private IntPtr handle;
-        private readonly bool peer;
+        private readonly JavaHandle java;
 
         public Throwable(string message, Throwable cause) : base(message, cause)
         {
+            java = new JavaHandle(this);
         }
 
         protected Throwable(IntPtr handle, JniHandleOwnership transfer)
         {
-            peer = true;
-            if (handle != IntPtr.Zero)
-                SetHandle(handle, transfer);
+            java = new JavaHandle(this, handle);
         }
 
-        public IntPtr Handle => handle != IntPtr.Zero || peer ? handle : handle = JNIEnv.Bind(this);
+        public IntPtr Handle => java.Handle;
 
         public JniObjectReference PeerReference => new JniObjectReference(Handle);
 
@@ -59,7 +57,7 @@ namespace Java.Lang
 
         protected virtual Type ThresholdType => GetType();
 
-        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) => handle = JNIEnv.SetPeer(value, this);
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) => java.Set(value);
 
         public void Dispose()
         {

@@ -9,11 +9,11 @@ namespace Java.Lang
 {
     public partial class Object : IJavaObject, IJavaPeerable, IDisposable
     {
-        private IntPtr handle;
-        private readonly bool peer;
+        private readonly JavaHandle java;
 
         public Object()
         {
+            java = new JavaHandle(this);
         }
 
         /// <summary>
@@ -22,12 +22,10 @@ namespace Java.Lang
         /// </summary>
         protected Object(IntPtr handle, JniHandleOwnership transfer)
         {
-            peer = true;
-            if (handle != IntPtr.Zero)
-                SetHandle(handle, transfer);
+            java = new JavaHandle(this, handle);
         }
 
-        public IntPtr Handle => handle != IntPtr.Zero || peer ? handle : handle = JNIEnv.Bind(this);
+        public IntPtr Handle => java.Handle;
 
         public JniObjectReference PeerReference => new JniObjectReference(Handle);
 
@@ -37,7 +35,7 @@ namespace Java.Lang
 
         protected virtual Type ThresholdType => GetType();
 
-        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) => handle = JNIEnv.SetPeer(value, this);
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) => java.Set(value);
 
         public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class => (T)JNIEnv.GetObject(handle, typeof(T));
 
@@ -66,6 +64,34 @@ namespace Java.Lang
 
 namespace Android.Runtime
 {
+    /// <summary>
+    /// The handle of a managed Java object, for Java.Lang.Object and for Java.Lang.Throwable (which
+    /// is a System.Exception too): a binding's peer has the handle its binding sets; an object the
+    /// app makes is put on the Java side the first time its handle is asked for.
+    /// </summary>
+    internal sealed class JavaHandle
+    {
+        private readonly object owner;
+        private readonly bool peer;
+        private IntPtr handle;
+
+        public JavaHandle(object owner)
+        {
+            this.owner = owner;
+        }
+
+        public JavaHandle(object owner, IntPtr handle) : this(owner)
+        {
+            peer = true;
+            if (handle != IntPtr.Zero)
+                Set(handle);
+        }
+
+        public IntPtr Handle => handle != IntPtr.Zero || peer ? handle : handle = JNIEnv.Bind(owner);
+
+        public void Set(IntPtr value) => handle = JNIEnv.SetPeer(value, owner);
+    }
+
     /// <summary>
     /// A managed value held by a Java object, as BaseAdapter&lt;T&gt;.GetItem hands its items out.
     /// </summary>
