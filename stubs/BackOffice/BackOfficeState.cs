@@ -36,6 +36,7 @@ namespace BackOffice
         public string Codigo { get; set; }
         public int Tipo { get; set; }
         public bool SolicitarObservacao { get; set; }
+        public bool SolicitarQtde { get; set; }
     }
 
     public class Produto : ProdutoDroid

@@ -143,6 +143,7 @@ namespace BackOffice
                 ProdutoAdicional = adicional,
                 Tipo = i.Tipo,
                 SolicitarObservacao = i.SolicitarObservacao,
+                SolicitarQtde = i.SolicitarQtde,
                 Ordem = ordem + 1,
                 getPreco = i.Tipo == (int)AdicionalDroid.TIPO_ADICIONAL.SEM ? string.Empty : adicional.precoFormatado
             };

@@ -125,24 +125,13 @@ namespace GourmetDroid.Tests
         }
 
         [Fact]
-        public void Items_take_add_ons_and_observations_and_cancelling_drops_them_from_the_total()
+        public void An_item_takes_an_observation_and_a_cancelled_one_leaves_the_total_and_is_not_cancelled_twice()
         {
             var lancado = ok(abreMesa(1, "104"));
             Guid ide = lancado.Movimento.Ide, item = lancado.Movimento_Produto.Ide;
-            Assert.True(lancado.SelecionaItemAuto);
-
-            var adicionais = ok(new AdicionalProvider().listAdicionaisByProduto(AdicionalRequest.fillForListAdicionais("104"))).Adicionais;
-            Assert.Equal(new[] { "Bacon", "Queijo cheddar", "Cebola" }, adicionais.Select(i => i.ProdutoAdicional.Nome));
-            ok(mov.validIncluirAdicional(fillForValidIncluirAdicional(item, "401", adicionais[0].Tipo, ide, Ana)));
-            ok(mov.incluirAdicional(fillForIncluirAdicional(ide, item, adicionais[0], Ana, 2, "", "m", "h")));
-            var comAdicionais = ok(mov.incluirAdicional(fillForIncluirAdicional(ide, item, adicionais[2], Ana, 1, "bem passado", "m", "h"))).Movimento_Produto;
-            Assert.Equal(new[] { "Com", "Sem" }, comAdicionais.AdicionaisKitECombinadosNaoCancelados.Select(i => i.getStringTipoAdicional));
-            Assert.Equal(("2 x 5,00", "bem passado"), (comAdicionais.Adicionais[0].getQtdeXValorAdicional, comAdicionais.Adicionais[1].Complemento));
-            ok(mov.removerAdicional(fillForRemoverAdicional(ide, item, comAdicionais.Adicionais[0].Ide, "m", "h")));
-            Assert.Equal(34.00m, movimento(ide).Total_Final);
-
             var refrigerante = ok(lanca(ide, "201")).Movimento_Produto;
             ok(mov.incluirObsItem(fillForIncluirObsItem(ide, refrigerante.Ide, "com gelo", "m", "h")));
+
             var cancelado = ok(mov.cancelarItem(fillForCancelarItem(ide, item, Ana, "m", "h"))).Movimento_Produto;
             Assert.Equal(("C", "1 - CANCELADO"), (cancelado.Tipo, cancelado.getQtde_strToGourmet));
             Assert.Equal(MovimentoProdutoDroid.EXCEPTION_MOVIMENTO_PRODUTO_CANCELADO, mov.cancelarItem(fillForCancelarItem(ide, item, Ana, "m", "h")).Error);

@@ -58,15 +58,20 @@ namespace GourmetDroid.Tests
             using var phone = new Phone().LoggedIn().Do("pick listMesas 1", "tap btnLancarItens",
                 "type txtBuscar 104", "enter txtBuscar", "pick listProdutosClassMercadologica 1");
             Assert.IsType<LancarComplementoActivity>(phone.Screen);
-            phone.Do("pick listDisponiveis 1", "pick listDisponiveis 3", "pick listLancados 1");
-            Assert.Equal(new[] { "Sem | Cebola | 1 x 0,00" }, phone.Rows("listLancados").Select(r => r.Split(" | Obs.")[0]));
+            // Bacon asks its quantity, Cebola its note; Queijo asks nothing.
+            phone.Do("pick listDisponiveis 1", "type txtValor 2", "tap btnConfirmar", "pick listDisponiveis 3", "type txtValor bem passada", "tap btnConfirmar",
+                "pick listDisponiveis 2");
+            Assert.Equal(new[] { "Com | Bacon | 2 x 5,00 | Obs.: ", "Sem | Cebola | 1 x 0,00 | Obs.: bem passada", "Com | Queijo cheddar | 1 x 4,00 | Obs.: " },
+                phone.Rows("listLancados"));
+            phone.Do("pick listLancados 1");
+            Assert.Equal(2, phone.Rows("listLancados").Length);
 
             phone.Do("tap btnVoltar", "type txtBuscar 105", "enter txtBuscar", "pick listProdutosClassMercadologica 1",
                 "pick listDisponiveis 1", "pick listDisponiveis 2", "pick listDisponiveis 3");
             Assert.Equal("O combinado Pizza meio a meio permite no máximo 2 itens.", phone.LastToast);
             var pizza = venda(phone, 1).Movimento.Produtos.Single(i => i.Produto.Codigo == "105");
             Assert.Equal(new[] { "106", "107" }, pizza.Combinacoes.Select(i => i.Produto.Codigo));
-            Assert.Equal(98m, venda(phone, 1).Movimento.Total_Final);
+            Assert.Equal(102m, venda(phone, 1).Movimento.Total_Final);
         }
 
         [Fact]
@@ -124,12 +129,23 @@ namespace GourmetDroid.Tests
             phone.Do("type txtValor 2", "tap btnConfirmar");
             Assert.Equal(2, phone.BackOffice.State.ComandasAssociadas[55]);
 
-            phone.Do("tap btnMesas", "pick listMesas 6", "tap btnLancarItens", "type txtBuscar 201", "enter txtBuscar",
+            // A fraction first: the quantity, then the tab's table, then 1,5 kg goes on the tab.
+            phone.Do("tap btnMesas", "pick listMesas 12", "tap btnLancarItens", "type txtBuscar 103", "enter txtBuscar",
+                "pick listProdutosClassMercadologica 1", "type txtValor 1,5", "tap btnConfirmar");
+            Assert.IsType<MesaInputActivity>(phone.Screen);
+            Assert.Null(venda(phone, 56));
+            phone.Do("type txtValor 4", "tap btnConfirmar");
+            Assert.Equal(4, phone.BackOffice.State.ComandasAssociadas[56]);
+            Assert.Equal(new[] { "103 x 1,5" }, itens(phone, 56));
+
+            // The hamburger first: the people count, then its add-ons.
+            phone.Do("tap btnMesas", "pick listMesas 6", "tap btnLancarItens", "type txtBuscar 104", "enter txtBuscar",
                 "pick listProdutosClassMercadologica 1");
             Assert.IsType<InformarQtdePessoasMesaActivity>(phone.Screen);
             phone.Do("type txtValor 4", "tap btnConfirmar");
             Assert.Equal(4, venda(phone, 6).Movimento.Movimento_Mesa.Qtde_Pessoas);
-            Assert.Equal(new[] { "201 x 1" }, itens(phone, 6));
+            Assert.Equal(new[] { "104 x 1" }, itens(phone, 6));
+            Assert.IsType<LancarComplementoActivity>(phone.Screen);
         }
 
         [Fact]

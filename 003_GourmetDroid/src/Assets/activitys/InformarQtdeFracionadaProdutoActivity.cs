@@ -32,9 +32,22 @@ namespace GourmetDroid.Assets.activitys
             if (qtde.isLessThanEqualToZero())
                 throw new Exception(informacao);
 
-            itemLancado(ideMovimento.isValid()
-                ? MovimentoTool.addDemaisItens(ideMovimento, produto.Codigo, qtde)
-                : MovimentoTool.addPrimeiroItem(numeroMesa, produto.Codigo, qtde));
+            if (ideMovimento.isValid())
+            {
+                itemLancado(MovimentoTool.addDemaisItens(ideMovimento, produto.Codigo, qtde));
+                return;
+            }
+
+            // As on the products screen: a tab that must say where it is, or a table that must
+            // give its people count, asks it first, and that prompt launches the item.
+            var response = MovimentoTool.addPrimeiroItem(numeroMesa, produto.Codigo, qtde);
+            var mesa = numeroMesa == 0 ? new MesaDroid { Tipo = MesaDroid.TIPO_MESA.MESA.toInt() } : MesaTool.getMesaByNumero(numeroMesa);
+            if (response.ObrigaInformarLocalizacaoDaComanda && mesa.Tipo == MesaDroid.TIPO_MESA.COMANDA.toInt())
+                callMesaInputUI(ideMovimento, mesa, cliente, produto.Codigo.toInt(), qtde);
+            else if (response.IsObrigatorioInformarQtdePessoasNaMesa)
+                callInformarQtdePessoasMesa(ideMovimento, cliente, mesa, produto.Codigo.toInt(), qtde, 0, false, 0, false);
+            else
+                itemLancado(response);
         }
     }
 }

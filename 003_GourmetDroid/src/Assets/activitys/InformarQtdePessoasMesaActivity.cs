@@ -40,7 +40,7 @@ namespace GourmetDroid.Assets.activitys
             }
             else
             {
-                itemLancado(MovimentoTool.addPrimeiroItem(numeroMesa, Intent.GetIntExtra(CodProduto, 0).ToString(), Intent.GetIntExtra(QtdeProduto, 1),
+                itemLancado(MovimentoTool.addPrimeiroItem(numeroMesa, Intent.GetIntExtra(CodProduto, 0).ToString(), qtdeProduto,
                     qtdePessoas, Intent.GetIntExtra(NumeroMesaParaAssociar, 0)));
             }
         }

@@ -89,7 +89,10 @@ namespace GourmetDroid.Assets.activitys
                 {
                     AdicionalDroid adicional = adicionais[e.Position];
                     MovimentoTool.validIncluirAdicional(item.Ide, adicional.ProdutoAdicional.Codigo, adicional.Tipo, ideMovimento);
-                    MovimentoTool.incluirAdicional(this, ideMovimento, item.Ide, adicional, Login.get.User.Ide, 1, string.Empty);
+                    if (adicional.SolicitarQtde || adicional.SolicitarObservacao)
+                        callInformarAdicionalUI(ideMovimento, item, adicional, 0);
+                    else
+                        MovimentoTool.incluirAdicional(this, ideMovimento, item.Ide, adicional, Login.get.User.Ide, 1, string.Empty);
                 }
                 carregaLancados();
             }

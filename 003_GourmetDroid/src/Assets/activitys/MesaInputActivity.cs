@@ -25,11 +25,10 @@ namespace GourmetDroid.Assets.activitys
                 throw new Exception("Informe o número da mesa");
 
             int codProduto = Intent.GetIntExtra(CodProduto, 0);
-            int qtde = Intent.GetIntExtra(QtdeProduto, 1);
-            var response = MovimentoTool.addPrimeiroItem(numeroMesa, codProduto.ToString(), qtde, 0, numeroMesaParaAssociar);
+            var response = MovimentoTool.addPrimeiroItem(numeroMesa, codProduto.ToString(), qtdeProduto, 0, numeroMesaParaAssociar);
 
             if (response.IsObrigatorioInformarQtdePessoasNaMesa)
-                callInformarQtdePessoasMesa(ideMovimento, cliente, Intent.GetStringExtra(Mesa).toObject<MesaDroid>(), codProduto, qtde, numeroMesaParaAssociar, false, 0, false);
+                callInformarQtdePessoasMesa(ideMovimento, cliente, Intent.GetStringExtra(Mesa).toObject<MesaDroid>(), codProduto, qtdeProduto, numeroMesaParaAssociar, false, 0, false);
             else
                 itemLancado(response);
         }

@@ -54,11 +54,23 @@ namespace GourmetDroid.Assets.activitys
         }
 
         /// <summary>
-        /// Tells the waiter the item went on the table.
+        /// The quantity of the item the prompt launches, as putItem sends it.
+        /// </summary>
+        protected decimal qtdeProduto => Intent.GetStringExtra(QtdeProduto).toObject<decimal>();
+
+        /// <summary>
+        /// Tells the waiter the item went on the table, then opens the parts of a combo, or the
+        /// add-ons when the back office says the item takes them.
         /// </summary>
         protected void itemLancado(ApiDroid.Responses.MovimentoResponseDroid response)
         {
-            Toast.MakeText(this, "Item '" + response.Movimento_Produto.Produto.Nome.formatMaxLenght(25) + "' lançado com sucesso", ToastLength.Short).Show();
+            var item = response.Movimento_Produto;
+            Toast.MakeText(this, "Item '" + item.Produto.Nome.formatMaxLenght(25) + "' lançado com sucesso", ToastLength.Short).Show();
+
+            if (item.Produto.Combinado)
+                callAddCombinacaoUI(response.Movimento.Ide, item, numeroMesa);
+            else if (response.SelecionaItemAuto)
+                callAddAdicionalUI(response.Movimento.Ide, item, numeroMesa);
         }
     }
 }

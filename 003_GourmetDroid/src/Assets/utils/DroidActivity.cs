@@ -46,6 +46,7 @@ namespace GourmetDroid.Assets.utils
         public const string ConteudoTicketIsJson = "ConteudoTicketIsJson";
         public const string IniciaRecebimento = "IniciaRecebimento";
         public const string FinalizaActivity = "FinalizaActivity";
+        public const string Adicional = "Adicional";
 
         #region Toolbar
 
@@ -196,7 +197,7 @@ namespace GourmetDroid.Assets.utils
         /// <summary>
         /// Asks the table where the tab is, then launches the tab's first item.
         /// </summary>
-        protected void callMesaInputUI(Guid ideMovimento, MesaDroid mesa, CliForDroid cliente, int codProduto, int qtde)
+        protected void callMesaInputUI(Guid ideMovimento, MesaDroid mesa, CliForDroid cliente, int codProduto, decimal qtde)
         {
             StartActivity(putItem(new Intent(this, typeof(MesaInputActivity)), ideMovimento, mesa, cliente, codProduto, qtde));
         }
@@ -205,7 +206,7 @@ namespace GourmetDroid.Assets.utils
         /// Asks the people at the table, then launches the first item (with the tab's table, when
         /// one was given), or puts the table in conference when setConferencia is set.
         /// </summary>
-        protected void callInformarQtdePessoasMesa(Guid ideMovimento, CliForDroid cliente, MesaDroid mesa, int codProduto, int qtde,
+        protected void callInformarQtdePessoasMesa(Guid ideMovimento, CliForDroid cliente, MesaDroid mesa, int codProduto, decimal qtde,
             int numeroMesaParaAssociar, bool setConferencia, int qtdePessoasNaMesa, bool imprimeConferencia)
         {
             var intent = putItem(new Intent(this, typeof(InformarQtdePessoasMesaActivity)), ideMovimento, mesa, cliente, codProduto, qtde);
@@ -230,6 +231,20 @@ namespace GourmetDroid.Assets.utils
         protected void callAddAdicionalUI(Guid ideMovimento, MovimentoProdutoDroid movimentoProduto, int numeroMesa)
         {
             StartActivity(putMovimentoProduto(ideMovimento, movimentoProduto, numeroMesa, false));
+        }
+
+        /// <summary>
+        /// Asks what the add-on asks for (its quantity while qtde is 0, then its note), then puts it
+        /// on the item.
+        /// </summary>
+        protected void callInformarAdicionalUI(Guid ideMovimento, MovimentoProdutoDroid movimentoProduto, AdicionalDroid adicional, int qtde)
+        {
+            var intent = new Intent(this, typeof(InformarAdicionalActivity));
+            intent.PutExtra(IdeMovimento, ideMovimento.ToString());
+            intent.PutExtra(MovimentoProduto, JsonConvert.SerializeObject(movimentoProduto));
+            intent.PutExtra(Adicional, JsonConvert.SerializeObject(adicional));
+            intent.PutExtra(QtdeProduto, JsonConvert.SerializeObject(qtde));
+            StartActivity(intent);
         }
 
         /// <summary>
@@ -282,12 +297,16 @@ namespace GourmetDroid.Assets.utils
             return intent;
         }
 
-        private Intent putItem(Intent intent, Guid ideMovimento, MesaDroid mesa, CliForDroid cliente, int codProduto, int qtde)
+        /// <summary>
+        /// The item to launch after the prompt; its quantity, a fraction for some products, goes as
+        /// JSON.
+        /// </summary>
+        private Intent putItem(Intent intent, Guid ideMovimento, MesaDroid mesa, CliForDroid cliente, int codProduto, decimal qtde)
         {
             putMesa(intent, ideMovimento, mesa.Numero, cliente);
             intent.PutExtra(Mesa, JsonConvert.SerializeObject(mesa));
             intent.PutExtra(CodProduto, codProduto);
-            intent.PutExtra(QtdeProduto, qtde);
+            intent.PutExtra(QtdeProduto, JsonConvert.SerializeObject(qtde));
             return intent;
         }
 
