@@ -26,24 +26,24 @@ namespace BackOffice
             r["ContaBancariaWS/listContaBancaria"] = p => new ContaBancariaResponseDroid { ContaBancaria = s.ContasBancarias };
             r["ContaBancariaCarteiraWS/listCarteira"] = p => new ContaBancariaCarteiraResponseDroid { ContaBancariaCarteira = s.Carteiras };
 
-            r["FormaPagamentoWS/listFormasPagamentoForRecebimento"] = p => Formas(s.FormasPagamento, p.Dec("valorRecebimento"));
+            r["FormaPagamentoWS/listFormasPagamentoForRecebimento"] = p => Formas(s.FormasPagamento, Valor(p));
             r["FormaPagamentoWS/validPagamento"] = p =>
             {
                 var forma = s.FormaPorIde(p.Ide("formaPagamentoIde"));
-                Valida(Aberta(p.Ide("movimentoIde")), forma, p.Dec("valorRecebimento"));
-                return Formas(new[] { forma }, p.Dec("valorRecebimento"));
+                Valida(Aberta(p.Ide("movimentoIde")), forma, Valor(p));
+                return Formas(new[] { forma }, Valor(p));
             };
             r["FormaPagamentoWS/listEntradasForRecebimento"] = p =>
             {
                 var forma = s.FormaPorIde(p.Ide("formaPagamentoIde"));
                 var entradas = forma.ComEntradaObrigatoria ? s.FormasPagamento.Where(i => i.isDinheiro() || i.isCartao() || i.isPix()) : Enumerable.Empty<FormaPagamento>();
-                return Formas(entradas, Divide(p.Dec("valorRecebimento"), Parcelas(forma, p.Ide("formaPagamentoParcelaIde"), 1) + 1).primeira);
+                return Formas(entradas, Divide(Valor(p), Parcelas(forma, p.Ide("formaPagamentoParcelaIde"), 1) + 1).primeira);
             };
             r["FormaPagamentoWS/addFinanceiro"] = p => AddFinanceiro(p.Json<FormaPagamentoRequest>());
             r["FormaPagamentoParcelaWS/listParcelas"] = p =>
             {
                 var forma = s.FormaPorIde(p.Ide("formaPagamentoIde"));
-                decimal valor = p.Dec("valorRecebimento");
+                decimal valor = Valor(p);
                 Aberta(p.Ide("movimentoIde"));
                 return new FormaPagamentoParcelaResponseDroid
                 {
@@ -71,7 +71,7 @@ namespace BackOffice
                 Aberta(p.Ide("movimentoIde"));
                 return new MovimentoFinanceiroResponseDroid
                 {
-                    ResumoParcelas = Resumo(forma, p.Dec("valorRecebimento"), n, null)
+                    ResumoParcelas = Resumo(forma, Valor(p), n, null)
                         .Select((i, linha) => Financeiro(forma, i.valor, i.vencimento, linha + 1, null, null, $" {linha + 1}/{n}")).ToList()
                 };
             };
@@ -91,6 +91,11 @@ namespace BackOffice
                 return new MovimentoFinanceiroResponseDroid { Recebimentos = venda.Financeiros };
             };
         }
+
+        /// <summary>The value asked for, in cents, as the service keeps money.</summary>
+        private static decimal Valor(Pedido p) => Centavos(p.Dec("valorRecebimento"));
+
+        private static decimal Centavos(decimal valor) => Math.Round(valor, 2, MidpointRounding.AwayFromZero);
 
         private Venda Aberta(Guid ide)
         {
@@ -182,12 +187,14 @@ namespace BackOffice
             var venda = Aberta(pedido.MovimentoIde);
             var forma = s.FormaPorIde(pedido.FormaPagamentoIde);
             s.GarcomPorIde(pedido.FuncionarioIde);
+            pedido.ValorRecebimento = Centavos(pedido.ValorRecebimento);
             Valida(venda, forma, pedido.ValorRecebimento);
 
             var administradora = Administradora(forma, pedido.AdministradoraCartaoIde);
             if (forma.isCartao() && administradora == null)
                 throw new Recusa("Selecione uma administradora de cartão.");
-            if (forma.isContaBancaria() && !s.ContasBancarias.Any(i => i.Ide == pedido.ContaBancariaIde))
+            var conta = s.ContasBancarias.FirstOrDefault(i => i.Ide == pedido.ContaBancariaIde);
+            if (forma.isContaBancaria() && conta == null)
                 throw new Recusa("Selecione a conta bancária.");
             if (forma.isParcelamentoBoleta() && !s.Carteiras.Any(i => i.Ide == pedido.ContaBancariaCarteiraIde))
                 throw new Recusa("Selecione a carteira do boleto.");
@@ -215,7 +222,11 @@ namespace BackOffice
                 }
             }
             else
-                venda.Financeiros.Add(Financeiro(forma, valor, DateTime.Today, venda.Financeiros.Count + 1, administradora, pedido.MovimentoTef, n > 1 ? $" {n}x" : string.Empty));
+            {
+                var financeiro = Financeiro(forma, valor, DateTime.Today, venda.Financeiros.Count + 1, administradora, pedido.MovimentoTef, n > 1 ? $" {n}x" : string.Empty);
+                financeiro.Forma_Pagamento.ContaBancaria = conta ?? financeiro.Forma_Pagamento.ContaBancaria;
+                venda.Financeiros.Add(financeiro);
+            }
 
             s.Atualiza(venda);
             return Formas(s.FormasPagamento, venda.Restante);

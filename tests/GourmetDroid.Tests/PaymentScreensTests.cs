@@ -51,27 +51,32 @@ namespace GourmetDroid.Tests
         }
 
         [Fact]
-        public void A_boleto_is_issued_by_the_wallet_chosen_in_the_instalments_of_its_summary()
+        public void A_boleto_in_instalments_and_a_deposit_record_their_plan_wallet_account_and_the_value_typed_last()
         {
             using var phone = receber().Do("type txtValor 30,00", "pick listFormasPagamento 5");
+            Assert.Equal("3x | 3x R$ 10,00 | R$ 30,00", phone.Rows("listParcelas")[2]);
+            phone.Do("pick listParcelas 3");
             Assert.IsType<RecebimentoParceladoBoletaSelecionaCarteiraActivity>(phone.Screen);
+            phone.Do("pick listConfirmacao 2", "tap btnConfirmar");
 
-            phone.Do("pick listConfirmacao 2");
-            Assert.IsType<RecebimentoParceladoResumoActivity>(phone.Screen);
-            Assert.Equal("1 | R$ 30,00", string.Join(" | ", phone.Rows("listParcelas").Single().Split(" | ").Take(2)));
-            phone.Do("tap btnConfirmar");
+            var boletos = venda(phone).Financeiros;
+            Assert.Equal(new[] { "Boleto 1/3: 10,00", "Boleto 2/3: 10,00", "Boleto 3/3: 10,00" }, pagamentos(phone));
+            Assert.Equal(new[] { 30, 60, 90 }, boletos.Select(i => (i.Vencimento - System.DateTime.Today).Days));
+            Assert.All(boletos, i => Assert.Equal("112", i.Forma_Pagamento.ContaBancaria.Carteira.Carteira));
 
-            var boleto = venda(phone).Financeiros.Single();
-            Assert.Equal("112", boleto.Forma_Pagamento.ContaBancaria.Carteira.Carteira);
-            Assert.IsType<InformarValorRecebimentoActivity>(phone.Screen);
+            // The account list was opened for 9,00; the value typed after it is the one recorded.
+            phone.Do("type txtValor 9", "pick listFormasPagamento 7", "type txtValor 2,90", "pick listContasBancarias 2");
+            var deposito = venda(phone).Financeiros.Last();
+            Assert.Equal((2.90m, "Itaú 6789-0"), (deposito.Valor, deposito.Forma_Pagamento.ContaBancaria.Nome));
+            Assert.Contains("Restante: R$ 13,00", phone.Text);
         }
 
         [Fact]
         public void An_instalment_form_with_a_down_payment_and_cheques_show_their_summary_before_they_are_recorded()
         {
-            using var phone = receber().Do("type txtValor 20,00", "pick listFormasPagamento 8");
+            using var phone = receber().Do("type txtValor 20,00", "pick listFormasPagamento 8", "pick listParcelas 1");
             Assert.Contains("Dinheiro | R$ 10,00", phone.Rows("listEntradas"));
-            phone.Do("pick listEntradas 1", "tap btnConfirmar", "type txtValor 9,00", "pick listFormasPagamento 6");
+            phone.Do("pick listEntradas 1", "tap btnConfirmar", "type txtValor 9,00", "pick listFormasPagamento 6", "pick listParcelas 1");
             Assert.Equal(new[] { "1 | R$ 9,00" }, phone.Rows("listParcelas").Select(r => string.Join(" | ", r.Split(" | ").Take(2))));
             phone.Do("tap btnConfirmar");
 

@@ -92,43 +92,19 @@ namespace GourmetDroid.Assets.activitys
                 FormaPagamentoTool.validPagamento(ideMovimento, forma.Ide, valor);
                 parameter = new RecebimentoParameter(movimento, valor) { FormaPagamento = forma };
 
-                if (forma.ComEntradaObrigatoria || forma.isCheque())
+                // A form paid in instalments (boleto, crediário, cheque, credit card) with more
+                // than one plan has its plan chosen first.
+                var planos = forma.isParcelado() || forma.isCheque() || forma.isCartaoCredito()
+                    ? FormaPagamentoTool.listParcelas(parameter) : new List<FormaPagamentoParcelaDroid>();
+                if (planos.Count > 1)
                 {
-                    callRecebimentoParceladoResumoUI(parameter);
-                }
-                else if (forma.isParcelamentoBoleta())
-                {
-                    callRecebimentoUI(typeof(RecebimentoParceladoBoletaSelecionaCarteiraActivity), parameter);
-                }
-                else if (forma.isParcelado())
-                {
-                    callRecebimentoParceladoResumoUI(parameter);
-                }
-                else if (forma.isCartao() || forma.isPix())
-                {
-                    // A credit card with instalment plans has its plan chosen before its operator.
-                    var planos = forma.isCartaoCredito() ? FormaPagamentoTool.listParcelas(parameter) : new List<FormaPagamentoParcelaDroid>();
-                    if (planos.Count > 1)
-                    {
-                        var listParcelas = FindViewById<ListView>(Resource.Id.listParcelas);
-                        listParcelas.Adapter = parcelas = new RecebimentoCartaoParcelaLA(planos);
-                        listParcelas.Visibility = ViewStates.Visible;
-                    }
-                    else
-                    {
-                        callRecebimentoUI(typeof(RecebimentoCartaoSelecionaAdministradoraActivity), parameter);
-                    }
-                }
-                else if (forma.isContaBancaria())
-                {
-                    var listContasBancarias = FindViewById<ListView>(Resource.Id.listContasBancarias);
-                    listContasBancarias.Adapter = new ContaBancariaLA(contas = ContaBancariaTool.listAtivos());
-                    listContasBancarias.Visibility = ViewStates.Visible;
+                    var listParcelas = FindViewById<ListView>(Resource.Id.listParcelas);
+                    listParcelas.Adapter = parcelas = new RecebimentoCartaoParcelaLA(planos);
+                    listParcelas.Visibility = ViewStates.Visible;
                 }
                 else
                 {
-                    FormaPagamentoTool.AddFinanceiro(this, parameter);
-                    carregaTela();
+                    segueRecebimento();
                 }
             }
             catch (Exception ex)
@@ -139,12 +115,66 @@ namespace GourmetDroid.Assets.activitys
         }
 
         /// <summary>
-        /// The card's instalment plan is chosen, then its operator.
+        /// Goes on by the form's type: the instalment summary, the boleto's wallet, the card's
+        /// operator, the deposit's account, or the payment recorded at once.
+        /// </summary>
+        private void segueRecebimento()
+        {
+            var forma = parameter.FormaPagamento;
+            if (forma.ComEntradaObrigatoria || forma.isCheque())
+            {
+                callRecebimentoParceladoResumoUI(parameter);
+            }
+            else if (forma.isParcelamentoBoleta())
+            {
+                callRecebimentoUI(typeof(RecebimentoParceladoBoletaSelecionaCarteiraActivity), parameter);
+            }
+            else if (forma.isParcelado())
+            {
+                callRecebimentoParceladoResumoUI(parameter);
+            }
+            else if (forma.isCartao() || forma.isPix())
+            {
+                callRecebimentoUI(typeof(RecebimentoCartaoSelecionaAdministradoraActivity), parameter);
+            }
+            else if (forma.isContaBancaria())
+            {
+                var listContasBancarias = FindViewById<ListView>(Resource.Id.listContasBancarias);
+                listContasBancarias.Adapter = new ContaBancariaLA(contas = ContaBancariaTool.listAtivos());
+                listContasBancarias.Visibility = ViewStates.Visible;
+            }
+            else
+            {
+                FormaPagamentoTool.AddFinanceiro(this, parameter);
+                carregaTela();
+            }
+        }
+
+        /// <summary>
+        /// A plan or account list opened for another value takes the value typed now, once the back
+        /// office accepts it.
+        /// </summary>
+        private void recebeValorDigitado()
+        {
+            FormaPagamentoTool.validPagamento(ideMovimento, parameter.FormaPagamento.Ide, valor);
+            parameter.ValorReceber = valor;
+        }
+
+        /// <summary>
+        /// The plan is chosen, and the payment goes on by its form's type.
         /// </summary>
         private void listParcelas_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
-            parameter.FormaPagamento.FormaPagamentoParcela = parcelas[e.Position];
-            callRecebimentoUI(typeof(RecebimentoCartaoSelecionaAdministradoraActivity), parameter);
+            try
+            {
+                recebeValorDigitado();
+                parameter.FormaPagamento.FormaPagamentoParcela = parcelas[e.Position];
+                segueRecebimento();
+            }
+            catch (Exception ex)
+            {
+                Toast.MakeText(this, ex.getExceptionCustomMessage(), ToastLength.Long).Show();
+            }
         }
 
         /// <summary>
@@ -154,6 +184,7 @@ namespace GourmetDroid.Assets.activitys
         {
             try
             {
+                recebeValorDigitado();
                 parameter.FormaPagamento.ContaBancaria = contas[e.Position];
                 FormaPagamentoTool.AddFinanceiro(this, parameter);
                 carregaTela();
