@@ -244,8 +244,9 @@ namespace BackOffice
                     && (dataInicial.isDefaultDate() || i.Abertura.Date >= dataInicial)
                     && (dataFinal.isDefaultDate() || i.Abertura.Date <= dataFinal)
                     && (p.Ide("ideCliente").isEmpty() || i.Movimento.Cli_For.Ide == p.Ide("ideCliente"))
-                    && (!p.Bool("apenasUsuarioLogado") || i.Movimento.Vendedor.Ide == p.Ide("ideFuncionario")))
-                    .OrderByDescending(i => i.Movimento.Sequencia).Skip(p.Int("skip")).Take(p.Int("take") > 0 ? p.Int("take") : int.MaxValue);
+                    && (!p.Bool("apenasUsuarioLogado") || i.Movimento.Vendedor.Ide == p.Ide("ideFuncionario"))
+                    && (p.Int("situacaoMovimento") == 0 || (i.Movimento.Efetivado && !i.Movimento.Desefetivado)))
+                    .OrderBy(i => p.Int("orderBy") == 0 ? i.Movimento.Sequencia : -i.Movimento.Sequencia).Skip(p.Int("skip")).Take(p.Int("take") > 0 ? p.Int("take") : int.MaxValue);
                 return new MovimentoResponseDroid
                 {
                     VendasViewModel = vendas.Select(i => new MovimentoBuscaVendaDroidViewModel

@@ -66,6 +66,12 @@ namespace Stubs
                     break;
                 default:
                     bool cancelamento = modalidade == "200" || modalidade == "210" || modalidade == "211" || modalidade == "123";
+                    // The authorizer refuses to cancel a sale it never approved.
+                    if (cancelamento && !comprovantes.ContainsKey(campos.GetValueOrDefault("516") ?? string.Empty))
+                    {
+                        resposta.PutExtra("CODRESP", "25");
+                        return resposta;
+                    }
                     string via = comprovante(cancelamento ? "CANCELAMENTO" : "VENDA", centavos / 100, pedido.GetStringExtra("numParcelas"),
                         cancelamento ? campos.GetValueOrDefault("516") : numero);
                     if (!cancelamento)

@@ -1,7 +1,7 @@
 // Stand-in for Stone's payment app on the terminal: it takes a payment, a cancellation, a print or a
-// reprint by deeplink (payment-app://pay, payment-app://cancel, printer-app://print,
-// printer-app://reprint) and answers on the return scheme the request names, with the reply's fields
-// as query parameters; what it prints goes to the console.
+// reprint by deeplink (payment-app://pay, cancel-app://cancel, printer-app://print,
+// reprinter-app://reprint) and answers on the return scheme the request names, with the reply's
+// fields as query parameters; what it prints goes to the console. Another address opens nothing.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -32,8 +32,8 @@ namespace Stubs
             Impressos.Clear();
             comprovantes.Clear();
             recusa = null;
-            Host.RegisterApp("payment-app", Answer);
-            Host.RegisterApp("printer-app", Answer);
+            foreach (string scheme in new[] { "payment-app", "cancel-app", "printer-app", "reprinter-app" })
+                Host.RegisterApp(scheme, Answer);
         }
 
         /// <summary>
@@ -48,13 +48,13 @@ namespace Stubs
             string retorno = uri.GetQueryParameter("return_scheme") ?? uri.GetQueryParameter("returnscheme") ?? uri.GetQueryParameter("SCHEME_RETURN");
             var campos = new Dictionary<string, string>();
 
-            switch (uri.Host)
+            switch (uri.Scheme + "://" + uri.Host)
             {
-                case "pay" when recusa != null:
+                case "payment-app://pay" when recusa != null:
                     campos["code"] = "1";
                     campos["message"] = recusa;
                     break;
-                case "pay":
+                case "payment-app://pay":
                     string atk = $"ATK{++transacao:000000}";
                     comprovantes[atk] = $"STONE - VENDA\nVALOR: {valor(uri.GetQueryParameter("amount"))}\nTIPO: {uri.GetQueryParameter("transaction_type")}\nATK: {atk}";
                     campos["code"] = "0";
@@ -68,20 +68,22 @@ namespace Stubs
                     campos["type"] = uri.GetQueryParameter("transaction_type");
                     campos["order_id"] = uri.GetQueryParameter("order_id");
                     break;
-                case "cancel":
+                case "cancel-app://cancel":
                     campos["response_code"] = recusa != null || !comprovantes.ContainsKey(uri.GetQueryParameter("atk") ?? string.Empty) ? "-1" : "0";
                     campos["message"] = recusa ?? string.Empty;
                     campos["atk"] = uri.GetQueryParameter("atk");
                     campos["canceledamount"] = uri.GetQueryParameter("amount");
                     break;
-                case "print":
+                case "printer-app://print":
                     imprime(uri.GetQueryParameter("PRINTABLE_CONTENT"));
                     campos["DEEPLINK_RETURN"] = "SUCCESS";
                     break;
-                case "reprint":
+                case "reprinter-app://reprint":
                     imprime(comprovantes.GetValueOrDefault(uri.GetQueryParameter("ATK") ?? string.Empty, "Transação não encontrada") + "\nVIA " + uri.GetQueryParameter("TYPE_CUSTOMER"));
                     campos["DEEPLINK_RETURN"] = "SUCCESS";
                     break;
+                default:
+                    return null;
             }
             recusa = uri.Host == "pay" || uri.Host == "cancel" ? null : recusa;
 

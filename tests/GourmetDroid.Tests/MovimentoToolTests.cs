@@ -7,7 +7,6 @@ using EntityDroid.Parameter;
 using GourmetDroid.Assets.entitys;
 using GourmetDroid.Tools;
 using Xunit;
-using static EntityDroid.OpcaoMesaDroid;
 
 namespace GourmetDroid.Tests
 {
@@ -17,7 +16,8 @@ namespace GourmetDroid.Tests
     public class MovimentoToolOpcoesTests
     {
         /// <summary>
-        /// The table's options by name, from a sale on a table of this type in the given state.
+        /// The table's options as the menu shows them, from a sale on a table of this type in the
+        /// given state.
         /// </summary>
         private static string opcoesMesa(int tipo, string estado)
         {
@@ -31,23 +31,26 @@ namespace GourmetDroid.Tests
                 mesa.ListaComandasAssocidas.Add(new MesaWrapperDroid());
             if (estado.Contains("associada"))
                 mesa.Mesa_Associada__Ide = Guid.NewGuid();
-            return string.Join(" ", MovimentoTool.listOpcoesMesa(movimento).Select(i => (OPCOES_MESA)i.Codigo));
+            return string.Join(" ", MovimentoTool.listOpcoesMesa(movimento).Select(i => $"{i.Codigo}{i.Descricao}"));
         }
+
+        private const string Fim = "22- Imprimir último fechamento 23- Abrir gaveta";
+        private const string Tef = "25- Operações TEF 26- Alterar provedor TEF";
 
         [Theory]
         // An open table calling the waiter, out of conference, with no tabs linked.
-        [InlineData(1, "chamando", "ACIONAR_GARCOM CONFERENCIA MODO_CONFERENCIA IMPRIME_CONFERENCIA PRINT_ULTIMO_FECHAMENTO ABRE_GAVETA PROMPT_OPERACOES_TEF TEF_ALTERAR_PROVEDOR")]
-        [InlineData(1, "conferencia", "CONFERENCIA CANCELAR_CONFERENCIA PRINT_ULTIMO_FECHAMENTO ABRE_GAVETA DESCONECTAR_MESA PROMPT_OPERACOES_TEF TEF_ALTERAR_PROVEDOR")]
-        [InlineData(1, "conferencia comandas", "CANCELAR_CONFERENCIA PROMPT_OPERACOES_TEF TEF_ALTERAR_PROVEDOR")]
-        [InlineData(2, "", "CONFERENCIA MODO_CONFERENCIA IMPRIME_CONFERENCIA ASSOCIAR_COMANDA PRINT_ULTIMO_FECHAMENTO ABRE_GAVETA PROMPT_OPERACOES_TEF TEF_ALTERAR_PROVEDOR")]
-        [InlineData(2, "associada", "CONFERENCIA MODO_CONFERENCIA IMPRIME_CONFERENCIA DESASSOCIAR_COMANDA PRINT_ULTIMO_FECHAMENTO ABRE_GAVETA PROMPT_OPERACOES_TEF TEF_ALTERAR_PROVEDOR")]
+        [InlineData(1, "chamando", "2- Colocar em conferência 6- Verificar totais 10- Imprimir conferência 11- Confirmar chamada " + Fim + " " + Tef)]
+        [InlineData(1, "conferencia", "3- Cancelar conferência 6- Verificar totais " + Fim + " 24- Desconectar da mesa " + Tef)]
+        [InlineData(1, "conferencia comandas", "3- Cancelar conferência " + Tef)]
+        [InlineData(2, "", "2- Colocar em conferência 4- Associar à mesa 6- Verificar totais 10- Imprimir conferência " + Fim + " " + Tef)]
+        [InlineData(2, "associada", "2- Colocar em conferência 5- Desassociar comanda 6- Verificar totais 10- Imprimir conferência " + Fim + " " + Tef)]
         // An order never calls the waiter; an order and a table of no type only disconnect.
-        [InlineData(3, "chamando conferencia", "CONFERENCIA PRINT_ULTIMO_FECHAMENTO ABRE_GAVETA DESCONECTAR_MESA PROMPT_OPERACOES_TEF TEF_ALTERAR_PROVEDOR")]
-        [InlineData(0, "", "CONFERENCIA PRINT_ULTIMO_FECHAMENTO ABRE_GAVETA DESCONECTAR_MESA PROMPT_OPERACOES_TEF TEF_ALTERAR_PROVEDOR")]
-        [InlineData(1, "efetivado", "CONFERENCIA NOVA_COMANDA PROMPT_OPERACOES_TEF TEF_ALTERAR_PROVEDOR")]
+        [InlineData(3, "chamando conferencia", "6- Verificar totais " + Fim + " 24- Desconectar da mesa " + Tef)]
+        [InlineData(0, "", "6- Verificar totais " + Fim + " 24- Desconectar da mesa " + Tef)]
+        [InlineData(1, "efetivado", "6- Verificar totais 21- Nova comanda " + Tef)]
         // An undone sale stays closed as well and gets nothing past the conference; it returns
         // before the ordering by Codigo, so its options keep the order they were added in.
-        [InlineData(1, "efetivado desefetivado chamando", "ACIONAR_GARCOM TEF_ALTERAR_PROVEDOR PROMPT_OPERACOES_TEF CONFERENCIA")]
+        [InlineData(1, "efetivado desefetivado chamando", "11- Confirmar chamada 26- Alterar provedor TEF 25- Operações TEF 6- Verificar totais")]
         public void The_table_options_follow_the_sales_state_and_the_tables_type_in_code_order(int tipo, string estado, string esperadas)
         {
             Assert.Equal(esperadas, opcoesMesa(tipo, estado));

@@ -55,6 +55,12 @@ namespace GourmetDroid.Tests
             phone.Do("pick listFormasPagamento 1", "tap btnFinalizar");
             Assert.Contains(PosDevice.Tickets.Single(), l => l.Text == "FECHAMENTO" && l.Align == "CENTER" && l.TextSize == 25);
             Assert.IsType<MesaViewActivity>(phone.Screen);
+
+            // On another table with a sale of its own, the last closing is table 3's.
+            phone.Do("pick listMesas 1", "tap btnLancarItens", "type txtBuscar 203", "enter txtBuscar", "pick listProdutosClassMercadologica 1", "tap btnOpcoesMesa", "pick listOpcoes 4");
+            Assert.Equal(2, PosDevice.Tickets.Count);
+            Assert.Contains("FECHAMENTO\nMesa 3 - Sequência 1001", papel(1));
+            Assert.DoesNotContain("Chope", papel(1));
         }
 
         [Fact]
@@ -70,6 +76,17 @@ namespace GourmetDroid.Tests
         }
 
         [Fact]
+        public void Carlos_is_refused_the_admin_menu_and_the_provider_shows_the_model_in_use()
+        {
+            using var phone = new Phone().LoggedIn(3, "3333", Sitef).Do("pick listMesas 3", "tap btnOpcoesMesa", "pick listOpcoes 6");
+            Assert.Equal("Carlos não tem permissão para acessar o menu administrativo.", phone.LastToast);
+            Assert.Empty(SitefApp.Pedidos);
+
+            phone.Do("pick listOpcoes 7");
+            Assert.Equal(Sitef - 1, phone.View<Android.Widget.Spinner>("spinnerModeloDroid").SelectedItemPosition);
+        }
+
+        [Fact]
         public void On_Stone_a_card_sale_goes_by_deeplink_and_is_recorded_reprinted_and_cancelled()
         {
             using var phone = debito(Stone);
@@ -78,10 +95,11 @@ namespace GourmetDroid.Tests
             Assert.Equal(("ATK000001", 50), (tef.PosIdOrder, tef.ModeloTef));
 
             phone.Do("tap btnRecebimentos", "pick listRecebimentos 1", "tap buttonReimprimirComprovantePos");
+            Assert.StartsWith("reprinter-app://reprint?", StoneApp.Pedidos.Last());
             Assert.StartsWith("STONE - VENDA\nVALOR: R$ 10,00", StoneApp.Impressos.Single());
 
             phone.Do("tap buttonRemoverFormaPagamento");
-            Assert.StartsWith("payment-app://cancel?amount=1000&atk=ATK000001", StoneApp.Pedidos.Last());
+            Assert.StartsWith("cancel-app://cancel?amount=1000&atk=ATK000001", StoneApp.Pedidos.Last());
             Assert.Empty(venda(phone).Financeiros);
         }
 

@@ -90,15 +90,15 @@ namespace GourmetDroid.Tests
         public void Conference_asks_the_people_count_then_goes_on_and_off_and_the_totals_show()
         {
             using var phone = new Phone().LoggedIn().Do("pick listMesas 1", "tap btnLancarItens", "type txtBuscar 201", "enter txtBuscar",
-                "pick listProdutosClassMercadologica 1", "tap btnOpcoesMesa", "pick listOpcoes 1");
+                "pick listProdutosClassMercadologica 1", "tap btnOpcoesMesa", "pick listOpcoes 2");
             Assert.Contains("Valor final | 6,50", phone.Rows("listTotais"));
 
-            phone.Do("pick listOpcoes 2", "type txtValor 3", "tap btnConfirmar");
+            phone.Do("pick listOpcoes 1", "type txtValor 3", "tap btnConfirmar");
             Assert.Equal("Mesa '1' em conferência.", phone.LastToast);
             Assert.True(venda(phone, 1).Movimento.Movimento_Mesa.IsConferencia);
             Assert.Equal(3, venda(phone, 1).Movimento.Movimento_Mesa.Qtde_Pessoas);
 
-            phone.Do("pick listOpcoes 2");
+            phone.Do("pick listOpcoes 1");
             Assert.Equal("Conferência cancelada com sucesso!", phone.LastToast);
             Assert.False(venda(phone, 1).Movimento.Movimento_Mesa.IsConferencia);
             Assert.Contains("- Colocar em conferência", phone.Rows("listOpcoes"));
@@ -108,14 +108,14 @@ namespace GourmetDroid.Tests
         public void A_tab_is_linked_to_a_table_shown_on_it_and_unlinked()
         {
             using var phone = new Phone().LoggedIn().Do("pick listMesas 7", "tap btnLancarItens", "type txtBuscar 201", "enter txtBuscar",
-                "pick listProdutosClassMercadologica 1", "tap btnOpcoesMesa", "pick listOpcoes 4", "type txtNumero 1", "tap btnConfirmarNumero");
+                "pick listProdutosClassMercadologica 1", "tap btnOpcoesMesa", "pick listOpcoes 2", "type txtNumero 1", "tap btnConfirmarNumero");
             Assert.Equal("Comanda '51' associada à mesa 1.", phone.LastToast);
             Assert.Contains("- Desassociar comanda", phone.Rows("listOpcoes"));
 
             phone.Do("tap btnVoltar", "tap btnMesas", "pick listMesas 1");
             Assert.StartsWith("Comanda 51 | Ana", phone.Rows("listComandas").Single());
 
-            phone.Do("tap btnVoltar", "pick listMesas 7", "tap btnOpcoesMesa", "pick listOpcoes 4");
+            phone.Do("tap btnVoltar", "pick listMesas 7", "tap btnOpcoesMesa", "pick listOpcoes 2");
             Assert.Equal("Comanda '51' desassociada.", phone.LastToast);
             Assert.Empty(phone.BackOffice.State.ComandasAssociadas);
         }

@@ -56,7 +56,8 @@ namespace EntityDroid.Enumerators
     {
         public enum SituacaoMovimentoEnumerator
         {
-            Todos = 0
+            Todos = 0,
+            Efetivado = 1
         }
     }
 
@@ -70,6 +71,7 @@ namespace EntityDroid.Enumerators
 
     public enum OrdemBuscaMovimentoEnumerator
     {
-        None = 0
+        None = 0,
+        SequenciaDecrescente = 1
     }
 }

@@ -63,11 +63,7 @@ namespace GourmetDroid.Assets.activitys
             FindViewById<EditText>(Resource.Id.txtHostServidorPos).Text = ConnectionWSCore.get.HostServidorPos;
             FindViewById<EditText>(Resource.Id.txtPortaServidorPos).Text = ConnectionWSCore.get.PortaServidorPos.emptyIfZero();
             FindViewById<EditText>(Resource.Id.txtRegistroCertificacao).Text = ConnectionWSCore.get.RegistroCertificacao;
-            var spinnerModeloDroid = FindViewById<Spinner>(Resource.Id.spinnerModeloDroid);
-            var modelos = (ModeloDroidSpinnerLA)spinnerModeloDroid.Adapter;
-            for (int i = 0; i < modelos.Count; i++)
-                if (modelos[i].toInt().Equals(ConnectionWSCore.get.ModeloDroid))
-                    spinnerModeloDroid.SetSelection(i);
+            selecionaModeloDroid(FindViewById<Spinner>(Resource.Id.spinnerModeloDroid));
         }
 
         private void btnSalvarConexao_Click(object sender, EventArgs e)

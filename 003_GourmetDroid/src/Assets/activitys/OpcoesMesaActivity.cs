@@ -5,11 +5,14 @@ using Android.Widget;
 using ApiDroid;
 using ApiDroid.Util;
 using EntityDroid;
+using EntityDroid.Enumerators;
+using EntityDroid.Parameter;
 using GourmetDroid.Assets.adapters;
 using GourmetDroid.Assets.utils;
 using GourmetDroid.Tools;
 using GourmetDroid.Tools.Pos;
 using System;
+using System.Linq;
 using static EntityDroid.OpcaoMesaDroid;
 
 namespace GourmetDroid.Assets.activitys
@@ -88,10 +91,14 @@ namespace GourmetDroid.Assets.activitys
                             carregaTela();
                         break;
                     case OPCOES_MESA.IMPRIME_CONFERENCIA:
-                    case OPCOES_MESA.PRINT_ULTIMO_FECHAMENTO:
                         ImpressaoTicketPosTool.imprimir(this, MovimentoTool.imprimeConferencia(this, ideMovimento, impressaoAvulsa: true), ideMovimento, finalizaActivity: true);
                         break;
+                    case OPCOES_MESA.PRINT_ULTIMO_FECHAMENTO:
+                        imprimeUltimoFechamento();
+                        break;
                     case OPCOES_MESA.PROMPT_OPERACOES_TEF:
+                        // A waiter the back office refuses sees its message, and no menu opens.
+                        FuncionarioTool.permiteAcessarMenuAdministrativo(this);
                         MenuAdministrativoPosTool.iniciar(this);
                         break;
                     case OPCOES_MESA.CANCELAR_CONFERENCIA:
@@ -117,6 +124,7 @@ namespace GourmetDroid.Assets.activitys
                         listTotais.Visibility = ViewStates.Visible;
                         break;
                     case OPCOES_MESA.TEF_ALTERAR_PROVEDOR:
+                        selecionaModeloDroid(FindViewById<Spinner>(Resource.Id.spinnerModeloDroid));
                         FindViewById<LinearLayout>(Resource.Id.layoutModelo).Visibility = ViewStates.Visible;
                         break;
                 }
@@ -125,6 +133,24 @@ namespace GourmetDroid.Assets.activitys
             {
                 Toast.MakeText(this, ex.getExceptionCustomMessage(), ToastLength.Long).Show();
             }
+        }
+
+        /// <summary>
+        /// Prints the closing ticket of the logged waiter's latest closed sale.
+        /// </summary>
+        private void imprimeUltimoFechamento()
+        {
+            var ultimo = MovimentoTool.list(new BuscaVendaParameter
+            {
+                ApenasUsuarioLogado = true,
+                SituacaoMovimento = MovimentoEnumerators.SituacaoMovimentoEnumerator.Efetivado,
+                OrderBy = OrdemBuscaMovimentoEnumerator.SequenciaDecrescente
+            }).FirstOrDefault();
+
+            if (ultimo == null)
+                Toast.MakeText(this, "Nenhum fechamento encontrado.", ToastLength.Short).Show();
+            else
+                ImpressaoTicketPosTool.imprimir(this, MovimentoTool.imprimeConferencia(this, ultimo.Ide, impressaoAvulsa: true), ultimo.Ide, finalizaActivity: true);
         }
 
         /// <summary>

@@ -50,7 +50,7 @@ namespace GourmetDroid.Assets.activitys
         private void cancelaProximo()
         {
             if (atual < financeiros.Count)
-                abreAppPagamento("payment-app://cancel", request = new CancelamentoStonePosRequest(financeiros[atual]));
+                abreAppPagamento("cancel-app://cancel", request = new CancelamentoStonePosRequest(financeiros[atual]));
             else
                 callInformarValorRecebimentoUI(movimentoIde);
         }

@@ -29,7 +29,7 @@ namespace GourmetDroid.Assets.activitys
         {
             base.OnCreate(savedInstanceState);
             var financeiro = Intent.GetStringExtra(MovimentoFinanceiro).toObject<MovimentoFinanceiroDroid>();
-            abreAppPagamento("printer-app://reprint", new ReimpressaoStonePosRequest(financeiro.Movimento_TEF.PosIdOrder));
+            abreAppPagamento("reprinter-app://reprint", new ReimpressaoStonePosRequest(financeiro.Movimento_TEF.PosIdOrder));
         }
 
         protected override void processaResposta(Intent resposta)

@@ -8,6 +8,7 @@ using EntityDroid.Enumerators.ToolBarEnumerators;
 using EntityDroid.Parameter;
 using EntityDroid.Util;
 using GourmetDroid.Assets.activitys;
+using GourmetDroid.Assets.adapters;
 using GourmetDroid.Tools;
 using Newtonsoft.Json;
 using System;
@@ -124,6 +125,17 @@ namespace GourmetDroid.Assets.utils
         }
 
         #endregion
+
+        /// <summary>
+        /// The POS models' spinner with the model in use chosen.
+        /// </summary>
+        protected void selecionaModeloDroid(Spinner spinnerModeloDroid)
+        {
+            var modelos = (ModeloDroidSpinnerLA)spinnerModeloDroid.Adapter;
+            for (int i = 0; i < modelos.Count; i++)
+                if (modelos[i].toInt().Equals(ApiDroid.ConnectionWSCore.get.ModeloDroid))
+                    spinnerModeloDroid.SetSelection(i);
+        }
 
         /// <summary>
         /// Called after the error was shown. When the back office could not be reached, the app
