@@ -91,7 +91,7 @@ namespace ApiDroid
 
         private HttpClient createHttpClient()
         {
-            HttpClient client = MessageHandler == null ? new HttpClient() : new HttpClient(MessageHandler);
+            HttpClient client = MessageHandler == null ? new HttpClient() : new HttpClient(MessageHandler, false);
 
             client.DefaultRequestHeaders.Accept.Clear();
             client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
