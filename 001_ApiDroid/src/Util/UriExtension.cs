@@ -17,14 +17,14 @@ namespace ApiDroid.Util
         {
             var collection = new NameValueCollection();
             
-            foreach (string parameter in Uri.UnescapeDataString(uri.Query).Split('&'))
+            foreach (string parameter in uri.Query.Split('&'))
             {
-                var parts = parameter.Split('=');
+                var parts = parameter.Split(new Char[] { '=' }, 2);
 
                 if (parts.Length == 2)
                 {
-                    string name = parts[0].Trim(new Char[] { '?', ' ' });
-                    string value = parts[1].Trim();
+                    string name = Uri.UnescapeDataString(parts[0].TrimStart('?')).Trim(new Char[] { '?', ' ' });
+                    string value = Uri.UnescapeDataString(parts[1]).Trim();
 
                     collection.Add(name, value);
                 }
