@@ -253,9 +253,9 @@ namespace GourmetDroid.Assets.activitys
                 selClassMercad = getClassificacaoMercadologica(item.Classe, item.Subclasse, null, null);
 
                 response = responseGrupo(item.Classe.Codigo, item.Subclasse.Codigo, selClassMercad.Ide);
-                // Same as the subclass level: the children keep the Subclasse they belong to, and
-                // the next level reads item.Subclasse.Codigo from it.
-                response.Wrapper.ForEach((i) => i.Subclasse = item.Subclasse);
+                // Same as the subclass level: the children keep the Classe and Subclasse they
+                // belong to, and the next level reads their codes.
+                response.Wrapper.ForEach((i) => { i.Classe = item.Classe; i.Subclasse = item.Subclasse; });
 
                 myList = FindViewById<ListView>(Resource.Id.listClassMercadologica);
                 myList.Adapter = new ClassificacaoMercadologicaLA(response);
@@ -275,9 +275,9 @@ namespace GourmetDroid.Assets.activitys
                 selClassMercad = getClassificacaoMercadologica(item.Classe, item.Subclasse, item.Grupo, null);
 
                 response = responseFamilia(item.Classe.Codigo, item.Subclasse.Codigo, item.Grupo.Codigo, selClassMercad.Ide);
-                // The children keep their Grupo, which the product level passes to
-                // getClassificacaoMercadologica together with the Familia.
-                response.Wrapper.ForEach((i) => i.Grupo = item.Grupo);
+                // The children keep their Classe, Subclasse and Grupo, which the product level
+                // passes to getClassificacaoMercadologica together with the Familia.
+                response.Wrapper.ForEach((i) => { i.Classe = item.Classe; i.Subclasse = item.Subclasse; i.Grupo = item.Grupo; });
 
                 myList = FindViewById<ListView>(Resource.Id.listClassMercadologica);
                 myList.Adapter = new ClassificacaoMercadologicaLA(response);
