@@ -65,8 +65,8 @@ namespace GourmetDroid.Assets.activitys
             try
             {
                 // Index 0 of the spinner is an empty operator placed as a prompt; selecting it
-                // does not leave the selection null, so it passes this check.
-                if (administradoraCartaoSelected == null)
+                // does not leave the selection null, so its position is checked as well.
+                if (administradoraCartaoSelected == null || spAdminstradoraCartao.SelectedItemPosition == 0)
                 {
                     throw new Exception("Selecione uma administradora");
                 }
