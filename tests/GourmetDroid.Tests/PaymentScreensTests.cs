@@ -57,6 +57,9 @@ namespace GourmetDroid.Tests
             Assert.Equal("3x | 3x R$ 10,00 | R$ 30,00", phone.Rows("listParcelas")[2]);
             phone.Do("pick listParcelas 3");
             Assert.IsType<RecebimentoParceladoBoletaSelecionaCarteiraActivity>(phone.Screen);
+            // Back on the wallets after their summary, one tap opens one summary.
+            phone.Do("pick listConfirmacao 1", "back", "pick listConfirmacao 2", "back");
+            Assert.IsType<RecebimentoParceladoBoletaSelecionaCarteiraActivity>(phone.Screen);
             phone.Do("pick listConfirmacao 2", "tap btnConfirmar");
 
             var boletos = venda(phone).Financeiros;

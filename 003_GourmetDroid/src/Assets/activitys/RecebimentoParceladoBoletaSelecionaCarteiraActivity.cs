@@ -54,8 +54,9 @@ namespace GourmetDroid.Assets.activitys
 
                 listViewCarteiras = FindViewById<ListView>(Resource.Id.listConfirmacao);
                 listViewCarteiras.Adapter = new RecebimentoParceladoBoletaSelecionaCarteiraLA(carteiras);
-                // This handler is attached on each resume that reaches here, so the same click can
-                // fire it more than once.
+                // This handler is detached before being attached on each resume that reaches here,
+                // so the same click fires it only once.
+                listViewCarteiras.ItemClick -= ListViewCarteiras_ItemClick;
                 listViewCarteiras.ItemClick += ListViewCarteiras_ItemClick;
             }
             catch (Exception ex)
