@@ -11,7 +11,7 @@ namespace BR.Com.Cyvinix.Gedi
     /// returns the matching hardware component interface.
     /// </summary>
     [Register("br/com/cyvinix/gedi/GEDI", DoNotGenerateAcw = true)]
-    public abstract class GEDI : Java.Lang.Object, Interfaces.IGEDI
+    public abstract partial class GEDI : Java.Lang.Object, Interfaces.IGEDI
     {
         /// <summary>
         /// Each cb_ field caches the JNI marshalling delegate for one overridable Java method. The
