@@ -33,7 +33,7 @@ namespace EntityDroid
             ADICIONAL = 'A',
             [Description("D")]
             INDUSTRIA_CANCELADO = 'D',
-            //Tarefa #3635 implementa o MOVIDO e qndo não tiver pedido impresso ainda, preencher apenas com esse campo preenchido.
+            //MOVIDO: qndo não tiver pedido impresso ainda, preencher apenas com esse campo preenchido.
             [Description("M")]
             MOVIDO = 'M',
             [Description("L")]
@@ -136,7 +136,7 @@ namespace EntityDroid
         /// </summary>
         public bool isCancelado()
         {
-            return Tipo.Equals('C'.ToString()) || Tipo.Equals('D'.ToString());
+            return Tipo.Equals(MovimentoProdutoDroid.TIPO.CANCELADO.toStringDescription()) || Tipo.Equals(MovimentoProdutoDroid.TIPO.INDUSTRIA_CANCELADO.toStringDescription());
         }
 
         public bool isCombinado()
