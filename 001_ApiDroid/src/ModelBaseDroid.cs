@@ -45,8 +45,8 @@ namespace ApiDroid
                     Formatting = Formatting.None
                 };
 
-                string o = JsonConvert.DeserializeObject<string>(jsonObject, settings);
-                return JsonConvert.DeserializeObject<T>(o, settings);
+                string innerJson = JsonConvert.DeserializeObject<string>(jsonObject, settings);
+                return JsonConvert.DeserializeObject<T>(innerJson, settings);
             }
             catch (Exception)
             {

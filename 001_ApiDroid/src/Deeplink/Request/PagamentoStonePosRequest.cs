@@ -39,7 +39,7 @@ namespace ApiDroid.Deeplink.Request
         {
             // The amount goes as an integer string in base units rather than as a decimal value.
             amount = formaPagamento.ValorCondicao.convertDecimalToBaseInt().toString();
-            transaction_type = getTypeTransactionType(formaPagamento);
+            transaction_type = getTransactionType(formaPagamento);
             // Copied from the installment setting; per the note above, 0 means a single payment.
             installment_count = formaPagamento.FormaPagamentoParcela.Parcela;
             // Single payments and vouchers use the one-payment or operator-installment type;
@@ -53,7 +53,7 @@ namespace ApiDroid.Deeplink.Request
         /// The checks run in order: PIX first, then voucher, then card. A voucher administrator
         /// therefore wins over the card check.
         /// </summary>
-        private string getTypeTransactionType(FormaPagamentoWrapperDroid formaPagamento)
+        private string getTransactionType(FormaPagamentoWrapperDroid formaPagamento)
         {
             if (formaPagamento.isPix())
                 return FormaDePagamentoStonePosEnumerator.PIX.toStringDescription();
