@@ -383,7 +383,7 @@ namespace GourmetDroid.Assets.activitys
         {
             var objectResponse = MovimentoTool.addPrimeiroItem(numeroMesa, produto.Codigo, qtde, 0, 0);
 
-            //Se o lançamento for oriundo de alguma classificação que não seja mesa, é forçado que o objeto 'selMomento' não seja nulo
+            //Se o lançamento for oriundo de alguma classificação que não seja mesa, é forçado que o objeto 'selMesa' não seja nulo
             var selMesa = 0.Equals(numeroMesa) ? new MesaDroid() { Tipo = TIPO_MESA.MESA.toInt() } : getMesaByNumero(numeroMesa);
 
             //Como o restaurante de autoatendimento não exibe as comanda, não vai observar essa configuração
@@ -595,21 +595,18 @@ namespace GourmetDroid.Assets.activitys
         {
             try
             {
-                // This local hides the field of the same name. The field keeps the item this
-                // screen was opened with, and createIntentClassificacaoMercadologica and the back
-                // navigation depend on it.
-                var selObject = myList.GetItemAtPosition(e.Position).Cast<EntityDroid.ClassificacaoMercadologicaWrapperDroid>();
+                var itemClicado = myList.GetItemAtPosition(e.Position).Cast<EntityDroid.ClassificacaoMercadologicaWrapperDroid>();
 
                 // A counter key is launched like a product, so it never reaches the navigation
                 // switch below.
-                if (selObject.Tipo.Equals(TIPO.PRODUTO) || selObject.Tipo.Equals(TIPO.TECLA_BALCAO))
+                if (itemClicado.Tipo.Equals(TIPO.PRODUTO) || itemClicado.Tipo.Equals(TIPO.TECLA_BALCAO))
                 {
-                    addItem(selObject.Produto, txtQtde.getInt());
+                    addItem(itemClicado.Produto, txtQtde.getInt());
                 }
                 else
                 {
                     var intent = new Intent(this, typeof(ClassificacaoMercadologicaActivity));
-                    intent.PutExtra(ClassificacaoMercadologica, JsonConvert.SerializeObject(selObject));
+                    intent.PutExtra(ClassificacaoMercadologica, JsonConvert.SerializeObject(itemClicado));
                     intent.PutExtra(MesaNumero, numeroMesa);
                     intent.PutExtra(IdeMovimento, ideMovimento.ToString());
                     intent.PutExtra(Cliente, JsonConvert.SerializeObject(selCliente));
@@ -617,7 +614,7 @@ namespace GourmetDroid.Assets.activitys
 
                     // Each level opens the next one down: class, then subclass, then group, then
                     // family, then product. Types not listed here start no screen.
-                    switch (selObject.Tipo)
+                    switch (itemClicado.Tipo)
                     {
                         case TIPO.CLASSE:
                             intent.PutExtra(Comportamento, TIPO.SUBCLASSE.toInt());
@@ -650,8 +647,8 @@ namespace GourmetDroid.Assets.activitys
         {
             try
             {
-                var object_ = myListProdutos.GetItemAtPosition(e.Position).Cast<EntityDroid.ProdutoDroid>();
-                addItem(object_, txtQtde.getInt());
+                var produto = myListProdutos.GetItemAtPosition(e.Position).Cast<EntityDroid.ProdutoDroid>();
+                addItem(produto, txtQtde.getInt());
             }
             catch (Exception ex)
             {
