@@ -78,21 +78,21 @@ namespace GourmetDroid.Assets.adapters
                 var holder = (ViewHolderClassicicacaoMercadologica)view.Tag;
                 // Colours are set on every bind, not only on inflate, because a recycled row may
                 // have held the other kind of item.
-                holder.RlClassificacaoMercadologica.SetBackgroundColor(setBgColor(isProdutoOrFavorito(lo[position]), view));
+                holder.RlClassificacaoMercadologica.SetBackgroundColor(setBgColor(isTipoProduto(lo[position]), view));
                 holder.Descricao.Text = lo[position].Nome;
-                holder.Descricao.SetTextColor(setFgColor(isProdutoOrFavorito(lo[position]), view));
+                holder.Descricao.SetTextColor(setFgColor(isTipoProduto(lo[position]), view));
 
                 // The price shows only when the response allows it and the price is above zero.
                 // Otherwise both price views are hidden, so a reused row never keeps an old price.
                 if (permiteVisualizarPreco && lo[position].ProdutoPreco__Preco.isGreaterThanZero())
                 {
-                    holder.lblPreco.SetTextColor(setFgColor(isProdutoOrFavorito(lo[position]), view));
+                    holder.lblPreco.SetTextColor(setFgColor(isTipoProduto(lo[position]), view));
                     // Even when a price exists, non-product rows hide it.
-                    holder.lblPreco.Visibility = isProdutoOrFavorito(lo[position]) ? ViewStates.Visible : ViewStates.Gone;
-                    holder.Preco.SetTextColor(setFgColor(isProdutoOrFavorito(lo[position]), view));
+                    holder.lblPreco.Visibility = isTipoProduto(lo[position]) ? ViewStates.Visible : ViewStates.Gone;
+                    holder.Preco.SetTextColor(setFgColor(isTipoProduto(lo[position]), view));
                     // An empty formatted price is shown as "0,00".
                     holder.Preco.Text = lo[position].PrecoFormatado.Equals(String.Empty) ? "0,00" : lo[position].PrecoFormatado;
-                    holder.Preco.Visibility = isProdutoOrFavorito(lo[position]) ? ViewStates.Visible : ViewStates.Gone;
+                    holder.Preco.Visibility = isTipoProduto(lo[position]) ? ViewStates.Visible : ViewStates.Gone;
                 }
                 else
                 {
@@ -145,7 +145,7 @@ namespace GourmetDroid.Assets.adapters
             }
         }
 
-        private Boolean isProdutoOrFavorito(ClassificacaoMercadologicaWrapperDroid item)
+        private Boolean isTipoProduto(ClassificacaoMercadologicaWrapperDroid item)
         {
             return tiposProduto.Contains(item.Tipo);
         }
