@@ -462,7 +462,7 @@ namespace GourmetDroid.Tools
 
             // Options are added in groups, but the menu shows them ordered by Codigo; insertion
             // order has no effect on display.
-            return opcoes = opcoes.OrderBy(i => i.Codigo).ToList();
+            return opcoes.OrderBy(i => i.Codigo).ToList();
         }
 
         /// <summary>
@@ -484,7 +484,7 @@ namespace GourmetDroid.Tools
                         opcoes.Add(new OpcaoItemDroid(OpcaoItemDroid.OpcaoItem.COMBINADO));
                 }
 
-                return opcoes = opcoes.OrderBy(i => i.Codigo).ToList();
+                return opcoes.OrderBy(i => i.Codigo).ToList();
             }
             catch (Exception ex)
             {

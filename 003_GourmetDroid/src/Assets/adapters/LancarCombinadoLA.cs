@@ -94,8 +94,7 @@ namespace GourmetDroid.Assets.adapters
         {
             try
             {
-                int kCorFonte = Resource.Color.TextColorItemTwo;
-                return new Color(Android.Support.V4.Content.ContextCompat.GetColor(view.Context, kCorFonte));
+                return new Color(Android.Support.V4.Content.ContextCompat.GetColor(view.Context, Resource.Color.TextColorItemTwo));
             }
             catch (Exception ex)
             {

@@ -1,6 +1,7 @@
 using System;
 using Android.Content;
 using EntityDroid;
+using EntityDroid.Constants.Messages;
 using EntityDroid.Enumerators;
 using EntityDroid.Enumerators.SitefPosEnumerators;
 using EntityDroid.Parameter;
@@ -21,13 +22,13 @@ namespace GourmetDroid.Tools.Pos
     class SitefPosTool
     {
         /// <summary>
-        /// Accepts only replies to request code 4321 that carry data. CODRESP above the upper bound
+        /// Accepts only replies to SitefMessageConstant.RequestCode that carry data. CODRESP above the upper bound
         /// counts as denied, below the lower bound as an internal error, and any other value but
         /// Aprovada throws its enum description. A result code of Canceled is not checked.
         /// </summary>
         public static void validRetorno(int requestCode, Android.App.Result resultCode, Intent data)
         {
-            if (!requestCode.Equals(4321))
+            if (!requestCode.Equals(SitefMessageConstant.RequestCode))
             {
                 throw new Exception("Código de requisição diferente do esperado");
             }
@@ -62,7 +63,7 @@ namespace GourmetDroid.Tools.Pos
         private static FuncaoSitefPosDroid criaObjetoBase()
         {
             DateTime dateTimeNow = DateTime.Now;
-            var dllSitefData = new FuncaoSitefPosDroid
+            return new FuncaoSitefPosDroid
             {
                 IpServidor = string.Format("{0}:{1}", ConnectionWSCore.get.HostServidorPos, ConnectionWSCore.get.PortaServidorPos),
                 EmpresaSitef = ConnectionWSCore.get.RegistroCertificacao,
@@ -72,7 +73,6 @@ namespace GourmetDroid.Tools.Pos
                 Hora = dateTimeNow.toStringHoraWithoutDivisor(),
                 CupomFiscal = MovimentoTefTool.genNumIdentificacao()
             };
-            return dllSitefData;
         }
 
         internal static FuncaoSitefPosDroid criaObjForVenda(RecebimentoParameter parameter)
@@ -169,8 +169,7 @@ namespace GourmetDroid.Tools.Pos
             FuncaoSitefPosDroid data = criaObjetoBase();
             
             data.Modalidade = ModalidadeSitefPosEnumerator.ReimpressaoDocumento.toInt().toString();
-            var transacaoHabilitada = TransacaoHabilitadaSitefPosEnumerator.ReimpressaoDocumento.toInt();
-            data.TransacoesHabilitadas.Add(transacaoHabilitada.ToString());
+            data.TransacoesHabilitadas.Add(TransacaoHabilitadaSitefPosEnumerator.ReimpressaoDocumento.toInt().toString());
             data.TipoCampos = addParametrosAdicionaisForReimpressaoComprovante(financeiro);
             return data;
         }
