@@ -162,7 +162,7 @@ namespace BR.Com.Cyvinix.Gedi
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is sent as a null Java reference.
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("init.(Ljava/lang/Object;)I", this, __args);
 				return __rm;
 			} finally {

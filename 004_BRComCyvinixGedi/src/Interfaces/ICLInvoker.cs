@@ -78,7 +78,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			// GetObjectClass yields a local reference, which is only valid during the current JNI
 			// frame. It is promoted to a global reference so it can be kept, and the local one is
 			// dropped at once.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -122,7 +122,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			__args [0] = new JValue (p0);
 			// TransferLocalRef hands the returned local reference to the wrapper, which then owns
 			// its release. A null Java result gives a null managed value.
-			return global::Java.Lang.Object.GetObject<global::BR.Com.Cyvinix.Gedi.Structs.GEDI_CL_st_ISO_PollingInfo> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ISO_Polling_I, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::BR.Com.Cyvinix.Gedi.Structs.GEDI_CL_st_ISO_PollingInfo> (JNIEnv.CallObjectMethod (Handle, id_ISO_Polling_I, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate? cb_MF_Authentication_ILbr_com_cyvinix_gedi_structs_GEDI_CL_st_MF_Key_arrayB;
@@ -161,7 +161,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			__args [2] = new JValue (native_p2);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_MF_Authentication_ILbr_com_cyvinix_gedi_structs_GEDI_CL_st_MF_Key_arrayB, __args);
+			JNIEnv.CallVoidMethod (Handle, id_MF_Authentication_ILbr_com_cyvinix_gedi_structs_GEDI_CL_st_MF_Key_arrayB, __args);
 			// Only when a managed array was supplied: bytes written by the Java method are copied
 			// back into p2, then the temporary Java array's local reference is released. The
 			// caller sees any in-place changes this way.
@@ -196,7 +196,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			__args [0] = new JValue (p0);
 			// The returned Java byte array is converted to a new managed array, and its local
 			// reference is consumed by the conversion.
-			return (byte[]?) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_MF_BlockRead_I, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			return (byte[]?) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_MF_BlockRead_I, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
 		static Delegate? cb_MF_BlockWrite_IarrayB;
@@ -229,7 +229,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_MF_BlockWrite_IarrayB, __args);
+			JNIEnv.CallVoidMethod (Handle, id_MF_BlockWrite_IarrayB, __args);
 			if (p1 != null) {
 				JNIEnv.CopyArray (native_p1, p1);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -260,7 +260,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_MF_Decrement_II, __args);
+			JNIEnv.CallVoidMethod (Handle, id_MF_Decrement_II, __args);
 		}
 
 		static Delegate? cb_MF_Increment_II;
@@ -287,7 +287,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_MF_Increment_II, __args);
+			JNIEnv.CallVoidMethod (Handle, id_MF_Increment_II, __args);
 		}
 
 		static Delegate? cb_MF_Restore_II;
@@ -314,7 +314,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_MF_Restore_II, __args);
+			JNIEnv.CallVoidMethod (Handle, id_MF_Restore_II, __args);
 		}
 
 		static Delegate? cb_MF_SignatureGet_I;
@@ -340,7 +340,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 				id_MF_SignatureGet_I = JNIEnv.GetMethodID (class_ref, "MF_SignatureGet", "(I)[B");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return (byte[]?) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_MF_SignatureGet_I, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			return (byte[]?) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_MF_SignatureGet_I, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
 		static Delegate? cb_MF_Transfer_I;
@@ -366,7 +366,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 				id_MF_Transfer_I = JNIEnv.GetMethodID (class_ref, "MF_Transfer", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_MF_Transfer_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_MF_Transfer_I, __args);
 		}
 
 		static Delegate? cb_PowerOff;
@@ -392,7 +392,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 				id_PowerOff = JNIEnv.GetMethodID (class_ref, "PowerOff", "()V");
 			// No arguments, so no JValue buffer is needed. The call goes straight to the cached
 			// method ID.
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_PowerOff);
+			JNIEnv.CallVoidMethod (Handle, id_PowerOff);
 		}
 
 		static Delegate? cb_PowerOn;
@@ -416,7 +416,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 		{
 			if (id_PowerOn == IntPtr.Zero)
 				id_PowerOn = JNIEnv.GetMethodID (class_ref, "PowerOn", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_PowerOn);
+			JNIEnv.CallVoidMethod (Handle, id_PowerOn);
 		}
 
 		static Delegate? cb_ResetEMV;
@@ -442,7 +442,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 				id_ResetEMV = JNIEnv.GetMethodID (class_ref, "ResetEMV", "()Lbr/com/cyvinix/gedi/structs/GEDI_CL_st_ResetEMVInfo;");
 			// The returned reset info object is wrapped with ownership of its local reference
 			// transferred to the managed wrapper.
-			return global::Java.Lang.Object.GetObject<global::BR.Com.Cyvinix.Gedi.Structs.GEDI_CL_st_ResetEMVInfo> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ResetEMV), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::BR.Com.Cyvinix.Gedi.Structs.GEDI_CL_st_ResetEMVInfo> (JNIEnv.CallObjectMethod (Handle, id_ResetEMV), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate? cb_SendAPDU_arrayB;
@@ -477,7 +477,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			__args [0] = new JValue (native_p0);
 			// The response is read and converted first. Only afterwards is the request array
 			// synchronised and its local reference released.
-			byte[]? __ret = (byte[]?) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_SendAPDU_arrayB, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			byte[]? __ret = (byte[]?) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_SendAPDU_arrayB, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			// Copy-back and release apply only when a request array was passed. Any bytes the Java
 			// side changed in the request become visible in p0.
 			if (p0 != null) {

@@ -74,7 +74,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 		/// </summary>
 		public IKMSInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			// Method IDs below are looked up against this runtime class of the wrapped object, not
 			// against the interface, so each instance keeps its own global reference. The global
 			// reference outlives the constructor; local_ref is released at once so it does not
@@ -133,7 +133,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			__args [3] = new JValue (native_p3);
 			// TransferLocalRef gives the returned local reference to the managed wrapper, so it is
 			// not deleted here.
-			global::BR.Com.Cyvinix.Gedi.Structs.GEDI_KMS_st_CapturePINBlockInfo? __ret = global::Java.Lang.Object.GetObject<global::BR.Com.Cyvinix.Gedi.Structs.GEDI_KMS_st_CapturePINBlockInfo> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_CapturePINBlock_Lbr_com_cyvinix_gedi_structs_GEDI_KMS_st_Control_ZLbr_com_cyvinix_gedi_structs_GEDI_KMS_st_Data_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::BR.Com.Cyvinix.Gedi.Structs.GEDI_KMS_st_CapturePINBlockInfo? __ret = global::Java.Lang.Object.GetObject<global::BR.Com.Cyvinix.Gedi.Structs.GEDI_KMS_st_CapturePINBlockInfo> (JNIEnv.CallObjectMethod (Handle, id_CapturePINBlock_Lbr_com_cyvinix_gedi_structs_GEDI_KMS_st_Control_ZLbr_com_cyvinix_gedi_structs_GEDI_KMS_st_Data_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_p3);
 			return __ret;
 		}
@@ -173,7 +173,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			__args [2] = new JValue (p2);
 			// The returned Java byte[] is read into a managed byte[]. TransferLocalRef passes
 			// ownership of the local reference to GetArray.
-			byte[]? __ret = (byte[]?) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_DUKPTKSNGet_Lbr_com_cyvinix_gedi_enums_GEDI_KMS_e_KEYTYPE_Lbr_com_cyvinix_gedi_enums_GEDI_KMS_e_KEYPURPOSE_I, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			byte[]? __ret = (byte[]?) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_DUKPTKSNGet_Lbr_com_cyvinix_gedi_enums_GEDI_KMS_e_KEYTYPE_Lbr_com_cyvinix_gedi_enums_GEDI_KMS_e_KEYPURPOSE_I, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			return __ret;
 		}
 
@@ -211,7 +211,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			// TransferLocalRef gives the returned local reference to the wrapper.
-			global::BR.Com.Cyvinix.Gedi.Structs.GEDI_KMS_st_Data? __ret = global::Java.Lang.Object.GetObject<global::BR.Com.Cyvinix.Gedi.Structs.GEDI_KMS_st_Data> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_EncryptData_Lbr_com_cyvinix_gedi_structs_GEDI_KMS_st_Data_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::BR.Com.Cyvinix.Gedi.Structs.GEDI_KMS_st_Data? __ret = global::Java.Lang.Object.GetObject<global::BR.Com.Cyvinix.Gedi.Structs.GEDI_KMS_st_Data> (JNIEnv.CallObjectMethod (Handle, id_EncryptData_Lbr_com_cyvinix_gedi_structs_GEDI_KMS_st_Data_, __args), JniHandleOwnership.TransferLocalRef)!;
 			return __ret;
 		}
 
@@ -249,7 +249,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			__args [2] = new JValue (p2);
 			// Same conversion as DUKPTKSNGet: the returned Java byte[] is read into a managed
 			// byte[] and the local reference is transferred.
-			byte[]? __ret = (byte[]?) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_KCVGet_Lbr_com_cyvinix_gedi_enums_GEDI_KMS_e_KEYTYPE_Lbr_com_cyvinix_gedi_enums_GEDI_KMS_e_KEYPURPOSE_I, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			byte[]? __ret = (byte[]?) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_KCVGet_Lbr_com_cyvinix_gedi_enums_GEDI_KMS_e_KEYTYPE_Lbr_com_cyvinix_gedi_enums_GEDI_KMS_e_KEYPURPOSE_I, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			return __ret;
 		}
 
@@ -279,7 +279,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			if (id_KeyMapGet == IntPtr.Zero)
 				id_KeyMapGet = JNIEnv.GetMethodID (class_ref, "KeyMapGet", "()Ljava/util/List;");
 			// The returned Java List is wrapped as a JavaList, which takes the local reference.
-			return global::Android.Runtime.JavaList<global::BR.Com.Cyvinix.Gedi.Structs.GEDI_KMS_st_SaveKey>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_KeyMapGet), JniHandleOwnership.TransferLocalRef);
+			return global::Android.Runtime.JavaList<global::BR.Com.Cyvinix.Gedi.Structs.GEDI_KMS_st_SaveKey>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_KeyMapGet), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate? cb_KeyPresenceTest_Lbr_com_cyvinix_gedi_enums_GEDI_KMS_e_KEYTYPE_Lbr_com_cyvinix_gedi_enums_GEDI_KMS_e_KEYPURPOSE_I;
@@ -316,7 +316,7 @@ namespace BR.Com.Cyvinix.Gedi.Interfaces {
 			__args [2] = new JValue (p2);
 			// The result is a primitive boolean, so no local reference is produced and none needs
 			// releasing.
-			bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_KeyPresenceTest_Lbr_com_cyvinix_gedi_enums_GEDI_KMS_e_KEYTYPE_Lbr_com_cyvinix_gedi_enums_GEDI_KMS_e_KEYPURPOSE_I, __args);
+			bool __ret = JNIEnv.CallBooleanMethod (Handle, id_KeyPresenceTest_Lbr_com_cyvinix_gedi_enums_GEDI_KMS_e_KEYTYPE_Lbr_com_cyvinix_gedi_enums_GEDI_KMS_e_KEYPURPOSE_I, __args);
 			return __ret;
 		}
 

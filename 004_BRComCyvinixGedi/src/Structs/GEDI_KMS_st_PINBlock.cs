@@ -256,9 +256,8 @@ namespace BR.Com.Cyvinix.Gedi.Structs
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[6];
                 __args[0] = new JniArgumentValue(bVersion);
-                // A null block type goes to Java as null. The cast makes the null test a plain
-                // reference comparison.
-                __args[1] = new JniArgumentValue(((global::Java.Lang.Object)eBlockType) == null ? IntPtr.Zero : ((global::Java.Lang.Object)eBlockType).Handle);
+                // A null block type goes to Java as null.
+                __args[1] = new JniArgumentValue(eBlockType == null ? IntPtr.Zero : ((global::Java.Lang.Object)eBlockType).Handle);
                 __args[2] = new JniArgumentValue(native_szPan);
                 __args[3] = new JniArgumentValue(native_abSeq);
                 __args[4] = new JniArgumentValue(cPad);

@@ -236,10 +236,10 @@ namespace BR.Com.Cyvinix.Gedi.Structs
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[6];
                 __args[0] = new JniArgumentValue(bVersion);
-                __args[1] = new JniArgumentValue(((global::Java.Lang.Object)eKeyType) == null ? IntPtr.Zero : ((global::Java.Lang.Object)eKeyType).Handle);
+                __args[1] = new JniArgumentValue(eKeyType == null ? IntPtr.Zero : ((global::Java.Lang.Object)eKeyType).Handle);
                 // Slots 1 and 2 both take raw object handles. Swapping them would still compile
                 // but would hand the wrong objects to Java.
-                __args[2] = new JniArgumentValue(((global::Java.Lang.Object)eKeyPurpose) == null ? IntPtr.Zero : ((global::Java.Lang.Object)eKeyPurpose).Handle);
+                __args[2] = new JniArgumentValue(eKeyPurpose == null ? IntPtr.Zero : ((global::Java.Lang.Object)eKeyPurpose).Handle);
                 __args[3] = new JniArgumentValue(uiKeyIndex);
                 __args[4] = new JniArgumentValue(native_abKey);
                 __args[5] = new JniArgumentValue(native_abKSN);
