@@ -216,7 +216,7 @@ namespace BackOffice
             {
                 foreach (var parte in item.Adicionais.Concat(item.Combinacoes))
                 {
-                    parte.Valor_Total = Math.Round(parte.Qtde * (parte.Tipo == "A" && parte.Adicional__Tipo == (int)AdicionalDroid.TIPO_ADICIONAL.SEM ? 0 : parte.Produto.Preco), 2);
+                    parte.Valor_Total = Math.Round(parte.Qtde * (parte.isAdicional() && parte.Adicional__Tipo == (int)AdicionalDroid.TIPO_ADICIONAL.SEM ? 0 : parte.Produto.Preco), 2);
                     parte.getProdutoNomeToGourmet = parte.Produto.Nome;
                     parte.getStringTipoAdicional = parte.isCombinado() ? "Combinado" : ((AdicionalDroid.TIPO_ADICIONAL)parte.Adicional__Tipo).toStringDescription();
                     parte.getQtdeXValorAdicional = $"{Qtde(parte.Qtde)} x {Valor(parte.Valor_Total / parte.Qtde)}";

@@ -105,14 +105,14 @@ namespace Android.Runtime
         {
             if (target == null)
                 return IntPtr.Zero;
-            bool value = target is string || target is Array;
+            bool stringOrArray = target is string || target is Array;
             lock (gate)
             {
-                if (!value && handles.TryGetValue(target, out IntPtr found))
+                if (!stringOrArray && handles.TryGetValue(target, out IntPtr found))
                     return found;
                 var handle = (IntPtr)(++last);
                 targets[handle] = target;
-                if (!value)
+                if (!stringOrArray)
                     handles[target] = handle;
                 return handle;
             }
