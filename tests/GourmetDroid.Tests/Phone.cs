@@ -60,9 +60,9 @@ namespace GourmetDroid.Tests
         /// unless another row of the POS models is given), then the waiter logged in (the first one
         /// of the seed, Ana, unless another row is given).
         /// </summary>
-        public Phone LoggedIn(int waiterRow = 1, string senha = "1234", int modelo = 1)
+        public Phone LoggedIn(int waiterRow = 1, string senha = "1234", int modelRow = 1)
         {
-            return Start().Do("type txtHost 127.0.0.1", $"type txtPorta {BackOffice.Port}", $"pick spinnerModeloDroid {modelo}", "tap btnSalvarConexao",
+            return Start().Do("type txtHost 127.0.0.1", $"type txtPorta {BackOffice.Port}", $"pick spinnerModeloDroid {modelRow}", "tap btnSalvarConexao",
                 $"pick listFuncionarios {waiterRow}", $"type txtSenha {senha}", "tap btnEntrar");
         }
 

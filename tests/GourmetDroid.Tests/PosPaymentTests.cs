@@ -1,5 +1,7 @@
 using System.Linq;
+using ApiDroid.Enums;
 using BackOffice;
+using EntityDroid.Enumerators.SitefPosEnumerators;
 using GourmetDroid.Assets.activitys;
 using Stubs;
 using Xunit;
@@ -12,21 +14,21 @@ namespace GourmetDroid.Tests
     /// </summary>
     public class PosPaymentTests
     {
-        private const int Stone = 2, Sitef = 3;
+        private const int StoneRow = 2, SitefRow = 3;
 
         private static Venda venda(Phone phone) => phone.BackOffice.State.VendaAberta(3);
 
-        private static Phone debito(int modelo) =>
-            new Phone().LoggedIn(modelo: modelo).Do("pick listMesas 3", "tap btnReceber", "type txtValor 10,00", "pick listFormasPagamento 3");
+        private static Phone debito(int modelRow) =>
+            new Phone().LoggedIn(modelRow: modelRow).Do("pick listMesas 3", "tap btnReceber", "type txtValor 10,00", "pick listFormasPagamento 3");
 
         private static string papel(int ticket) => string.Join("\n", PosDevice.Tickets[ticket].Select(l => l.Text).Where(t => t != null));
 
         [Fact]
         public void On_SiTef_a_card_sale_is_recorded_with_its_TEF_record_reprinted_and_cancelled_with_the_receipts_on_the_paper()
         {
-            using var phone = debito(Sitef);
+            using var phone = debito(SitefRow);
             var tef = venda(phone).Financeiros.Single().Movimento_TEF;
-            Assert.Equal(("000001", "1000", "2", 51), (tef.NSU, SitefApp.Pedidos[0]["valor"], SitefApp.Pedidos[0]["modalidade"], tef.ModeloTef));
+            Assert.Equal(("000001", "1000", "2", (int)ModeloDroidEnumerator.CyvinixSitef), (tef.NSU, SitefApp.Pedidos[0]["valor"], SitefApp.Pedidos[0]["modalidade"], tef.ModeloTef));
             Assert.StartsWith("SITEF - VENDA\nVALOR: R$ 10,00", papel(0));
             Assert.IsType<InformarValorRecebimentoActivity>(phone.Screen);
 
@@ -44,8 +46,8 @@ namespace GourmetDroid.Tests
         [Fact]
         public void On_SiTef_a_refused_sale_records_nothing_and_a_closing_ticket_comes_out_on_the_paper()
         {
-            using var phone = new Phone().LoggedIn(modelo: Sitef).Do("pick listMesas 3", "tap btnReceber");
-            SitefApp.RecusarProxima(-2);
+            using var phone = new Phone().LoggedIn(modelRow: SitefRow).Do("pick listMesas 3", "tap btnReceber");
+            SitefApp.RecusarProxima((int)CodigoRetornoTransacaoVendaSitefPosEnumerator.CanceladaPeloOperador);
             phone.Do("pick listFormasPagamento 3");
 
             Assert.Equal("Operação cancelada pelo operador", phone.LastToast);
@@ -66,7 +68,7 @@ namespace GourmetDroid.Tests
         [Fact]
         public void The_admin_menu_goes_to_SiTef_on_its_model_and_is_refused_on_the_Android_model()
         {
-            using var phone = new Phone().LoggedIn(modelo: Sitef).Do("pick listMesas 3", "tap btnOpcoesMesa", "pick listOpcoes 6");
+            using var phone = new Phone().LoggedIn(modelRow: SitefRow).Do("pick listMesas 3", "tap btnOpcoesMesa", "pick listOpcoes 6");
             Assert.Equal("110", SitefApp.Pedidos.Single()["modalidade"]);
             Assert.IsType<OpcoesMesaActivity>(phone.Screen);
 
@@ -78,21 +80,21 @@ namespace GourmetDroid.Tests
         [Fact]
         public void Carlos_is_refused_the_admin_menu_and_the_provider_shows_the_model_in_use()
         {
-            using var phone = new Phone().LoggedIn(3, "3333", Sitef).Do("pick listMesas 3", "tap btnOpcoesMesa", "pick listOpcoes 6");
+            using var phone = new Phone().LoggedIn(3, "3333", SitefRow).Do("pick listMesas 3", "tap btnOpcoesMesa", "pick listOpcoes 6");
             Assert.Equal("Carlos não tem permissão para acessar o menu administrativo.", phone.LastToast);
             Assert.Empty(SitefApp.Pedidos);
 
             phone.Do("pick listOpcoes 7");
-            Assert.Equal(Sitef - 1, phone.View<Android.Widget.Spinner>("spinnerModeloDroid").SelectedItemPosition);
+            Assert.Equal(SitefRow - 1, phone.View<Android.Widget.Spinner>("spinnerModeloDroid").SelectedItemPosition);
         }
 
         [Fact]
         public void On_Stone_a_card_sale_goes_by_deeplink_and_is_recorded_reprinted_and_cancelled()
         {
-            using var phone = debito(Stone);
+            using var phone = debito(StoneRow);
             Assert.StartsWith("payment-app://pay?amount=1000&transaction_type=DEBIT&installment_type=ISSUER", StoneApp.Pedidos[0]);
             var tef = venda(phone).Financeiros.Single().Movimento_TEF;
-            Assert.Equal(("ATK000001", 50), (tef.PosIdOrder, tef.ModeloTef));
+            Assert.Equal(("ATK000001", (int)ModeloDroidEnumerator.StonePos), (tef.PosIdOrder, tef.ModeloTef));
 
             phone.Do("tap btnRecebimentos", "pick listRecebimentos 1", "tap buttonReimprimirComprovantePos");
             Assert.StartsWith("reprinter-app://reprint?", StoneApp.Pedidos.Last());
@@ -106,7 +108,7 @@ namespace GourmetDroid.Tests
         [Fact]
         public void On_Stone_a_refused_payment_records_nothing_and_the_conference_prints_on_its_printer()
         {
-            using var phone = new Phone().LoggedIn(modelo: Stone).Do("pick listMesas 3", "tap btnReceber");
+            using var phone = new Phone().LoggedIn(modelRow: StoneRow).Do("pick listMesas 3", "tap btnReceber");
             StoneApp.RecusarProxima("Cartão recusado");
             phone.Do("pick listFormasPagamento 3");
             Assert.Equal("Cartão recusado", phone.LastToast);
