@@ -1,5 +1,4 @@
 using System.Linq;
-using ApiDroid.Enums;
 using BackOffice;
 using EntityDroid.Enumerators.SitefPosEnumerators;
 using GourmetDroid.Assets.activitys;
@@ -28,7 +27,7 @@ namespace GourmetDroid.Tests
         {
             using var phone = debito(SitefRow);
             var tef = venda(phone).Financeiros.Single().Movimento_TEF;
-            Assert.Equal(("000001", "1000", "2", (int)ModeloDroidEnumerator.CyvinixSitef), (tef.NSU, SitefApp.Pedidos[0]["valor"], SitefApp.Pedidos[0]["modalidade"], tef.ModeloTef));
+            Assert.Equal(("000001", "1000", "2", 51), (tef.NSU, SitefApp.Pedidos[0]["valor"], SitefApp.Pedidos[0]["modalidade"], tef.ModeloTef));
             Assert.StartsWith("SITEF - VENDA\nVALOR: R$ 10,00", papel(0));
             Assert.IsType<InformarValorRecebimentoActivity>(phone.Screen);
 
@@ -94,7 +93,7 @@ namespace GourmetDroid.Tests
             using var phone = debito(StoneRow);
             Assert.StartsWith("payment-app://pay?amount=1000&transaction_type=DEBIT&installment_type=ISSUER", StoneApp.Pedidos[0]);
             var tef = venda(phone).Financeiros.Single().Movimento_TEF;
-            Assert.Equal(("ATK000001", (int)ModeloDroidEnumerator.StonePos), (tef.PosIdOrder, tef.ModeloTef));
+            Assert.Equal(("ATK000001", 50), (tef.PosIdOrder, tef.ModeloTef));
 
             phone.Do("tap btnRecebimentos", "pick listRecebimentos 1", "tap buttonReimprimirComprovantePos");
             Assert.StartsWith("reprinter-app://reprint?", StoneApp.Pedidos.Last());
