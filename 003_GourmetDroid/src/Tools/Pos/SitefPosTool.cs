@@ -22,9 +22,10 @@ namespace GourmetDroid.Tools.Pos
     class SitefPosTool
     {
         /// <summary>
-        /// Accepts only replies to SitefMessageConstant.RequestCode that carry data. CODRESP above the upper bound
-        /// counts as denied, below the lower bound as an internal error, and any other value but
-        /// Aprovada throws its enum description. A result code of Canceled is not checked.
+        /// Accepts only replies to SitefMessageConstant.RequestCode that carry data. CODRESP above
+        /// the upper bound counts as denied, below the lower bound as an internal error, and any
+        /// other value but Aprovada throws its enum description. A result code of Canceled is not
+        /// checked.
         /// </summary>
         public static void validRetorno(int requestCode, Android.App.Result resultCode, Intent data)
         {
