@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using Android.App;
 using Android.Content;
 using Newtonsoft.Json;
@@ -70,6 +71,12 @@ namespace Stubs
                     if (cancelamento && !comprovantes.ContainsKey(campos.GetValueOrDefault("516") ?? string.Empty))
                     {
                         resposta.PutExtra("CODRESP", "25");
+                        return resposta;
+                    }
+                    // A credit sale in instalments goes only where the instalment sale is enabled.
+                    if (modalidade == "3" && pedido.GetStringExtra("numParcelas") != "1" && !pedido.GetStringExtra("transacoesHabilitadas").Split(';').Contains("27"))
+                    {
+                        resposta.PutExtra("CODRESP", "-3");
                         return resposta;
                     }
                     string via = comprovante(cancelamento ? "CANCELAMENTO" : "VENDA", centavos / 100, pedido.GetStringExtra("numParcelas"),

@@ -40,6 +40,11 @@ namespace GourmetDroid.Tests
             Assert.Contains("\"516\":\"000001\"", (string)SitefApp.Pedidos[2]["tipoCampos"]);
             Assert.StartsWith("SITEF - CANCELAMENTO", papel(2));
             Assert.Empty(venda(phone).Financeiros);
+
+            // A credit sale in 3x enables the instalment sale, so SiTef takes it.
+            phone.Do("type txtValor 30,00", "pick listFormasPagamento 2", "pick listParcelas 3");
+            Assert.Equal("27", SitefApp.Pedidos[3]["transacoesHabilitadas"]);
+            Assert.Equal(30m, venda(phone).Financeiros.Sum(f => f.Valor));
         }
 
         [Fact]

@@ -49,6 +49,7 @@ namespace EntityDroid.Enumerators.SitefPosEnumerators
         CancelamentoPix = 8,
         DebitoAVista = 16,
         CreditoVendaAVista = 26,
+        CreditoParceladoEstabelecimento = 27,
         ReimpressaoDocumento = 56
     }
 }

@@ -97,8 +97,8 @@ namespace GourmetDroid.Tools.Pos
             }
             else if (wrapper.isCartao())
             {
-                // Both branches add CreditoVendaAVista, so the instalment count does not change
-                // the enabled transaction. NumeroParcelas is never "0" at this point.
+                // One instalment enables the cash credit sale, more the instalment sale.
+                // NumeroParcelas is never "0" at this point.
                 if (wrapper.isCartaoCredito())
                 {
                     data.Modalidade = ModalidadeSitefPosEnumerator.CreditoVendaAVista.toInt().toString();
@@ -108,7 +108,7 @@ namespace GourmetDroid.Tools.Pos
                     }
                     else
                     {
-                        data.TransacoesHabilitadas.Add(TransacaoHabilitadaSitefPosEnumerator.CreditoVendaAVista.toInt().toString());
+                        data.TransacoesHabilitadas.Add(TransacaoHabilitadaSitefPosEnumerator.CreditoParceladoEstabelecimento.toInt().toString());
                     }
                 }
                 else
